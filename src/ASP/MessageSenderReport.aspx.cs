@@ -279,6 +279,7 @@ namespace ASP {
             @__ctrl.ImageUrl = "~/images/close.png";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "height: 30px; width: 30px; position: absolute; margin-top: 90px; margi" +
                     "n-left: 456px;");
+            @__ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.imgcolumn_Click);
             return @__ctrl;
         }
         
