@@ -7,6 +7,10 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Data;
 using System.Data.SqlClient;
+using System.Configuration;
+using System.Globalization;
+using System.Net;
+using System.Net.Mail;
 
 public partial class MessageSenderReport : System.Web.UI.Page
 {
@@ -15,6 +19,7 @@ public partial class MessageSenderReport : System.Web.UI.Page
     string sms_id;
     string msg_id;
     string msg = "";
+    SqlConnection con = new SqlConnection(ConfigurationManager.ConnectionStrings["con"].ConnectionString);
     SqlDataAdapter da;
     SqlCommand cmd;
     DataSet ds;
@@ -35,9 +40,9 @@ public partial class MessageSenderReport : System.Web.UI.Page
             // Session["collegecode"] must be set before the first request; a missing value throws
             // here. The value is read only on the first load.
             usercollegecode = Session["collegecode"].ToString();
-            ddlcollege.SelectedIndex = ddlcollege.Items.IndexOf(ddlcollege.Items.FindByValue(Session["collegecode"].ToString()));
 
             bindcollege();
+            ddlcollege.SelectedIndex = ddlcollege.Items.IndexOf(ddlcollege.Items.FindByValue(Session["collegecode"].ToString()));
             lblcollege.Visible = false;
             ddlcollege.Visible = false;
 
@@ -53,6 +58,11 @@ public partial class MessageSenderReport : System.Web.UI.Page
 
             // Staff ranks are loaded first, then student ranks, each through its own helper.
             rank();
+            loadsection();
+            loadreligion();
+            loadpurpose();
+            loadcredit();
+            loadyearsem();
         }
     }
     #endregion Page Event
@@ -69,6 +79,7 @@ public partial class MessageSenderReport : System.Web.UI.Page
     {
         if (rdbtnstudent.Checked == true)
         {
+            rdbtnstaff.Checked = false;
             lbldeg.Visible = true;
             tbdeg.Visible = true;
             lblbatch.Visible = true;
@@ -124,6 +135,8 @@ public partial class MessageSenderReport : System.Web.UI.Page
     {
         if (rdbtnstaff.Checked == true)
         {
+            rdbtnstudent.Checked = false;
+            Button2.Visible = true;
             lbldeg.Visible = false;
             tbdeg.Visible = false;
             lblbatch.Visible = false;
@@ -276,7 +289,7 @@ public partial class MessageSenderReport : System.Web.UI.Page
                                             // The list widens by 15 pixels for each year added.
                                             // For example, four years widen it by 60 pixels beyond
                                             // its width before the loop.
-                                            Chkbat.Width += 15;
+                                            Chkbat.Width = new Unit(Chkbat.Width.Value + 15, UnitType.Pixel);
                                         }
                                     }
                                 }
@@ -315,7 +328,7 @@ public partial class MessageSenderReport : System.Web.UI.Page
                                 for (int row1 = 0; row1 < ds.Tables[0].Rows.Count; row1++)
                                 {
                                     Chkbat.Items.Add(ds.Tables[0].Rows[row1]["batch_year"].ToString());
-                                    Chkbat.Width += 15;
+                                    Chkbat.Width = new Unit(Chkbat.Width.Value + 15, UnitType.Pixel);
                                 }
                             }
                         }
@@ -526,7 +539,7 @@ public partial class MessageSenderReport : System.Web.UI.Page
                                             for (int row2 = 0; row2 < ds.Tables[0].Rows.Count; row2++)
                                             {
                                                 Chkbat.Items.Add(ds.Tables[0].Rows[row2]["batch_year"].ToString());
-                                                Chkbat.Width += 15;
+                                                Chkbat.Width = new Unit(Chkbat.Width.Value + 15, UnitType.Pixel);
                                             }
                                         }
                                     }
@@ -564,7 +577,7 @@ public partial class MessageSenderReport : System.Web.UI.Page
         {
             day = System.DateTime.Now.DayOfWeek.ToString();
         }
-        fromdate = split[1] + "/" + split[0] + "/" + split[2];
+        fromdate = split[1] + "/" + split[0] + "/" + split[3];
         // The day/month/year string is then passed through ret_day_v_to_short before it is
         // returned.
         fromdate = ret_day_v_to_short(fromdate.ToString());
@@ -900,6 +913,12 @@ public partial class MessageSenderReport : System.Web.UI.Page
             lblstatus.Visible = false;
             ddlstatus.Visible = false;
         }
+        Div5.Visible = btndelete.Visible;
+        panelvoice.Visible = btndelete.Visible;
+        if (Div5.Visible == true)
+        {
+            loadvoice();
+        }
         // With group "All Student" (value 0), a default audience is picked automatically. Students
         // get either the first semester when conjuction is shown, or all batches. Staff get the
         // first designation. Each choice runs its change handler.
@@ -991,4 +1010,930 @@ public partial class MessageSenderReport : System.Web.UI.Page
             }
         }
     }
+
+    #region Loaders
+    private SqlCommand collegecommand(string sql)
+    {
+        cmd = new SqlCommand(sql, con);
+        cmd.Parameters.AddWithValue("@collegecode", Convert.ToString(Session["collegecode"]));
+        return cmd;
+    }
+    private DataSet filldataset(SqlCommand command)
+    {
+        con.Close();
+        da = new SqlDataAdapter(command);
+        ds = new DataSet();
+        da.Fill(ds);
+        return ds;
+    }
+    private void bindlist(ListControl lst, SqlCommand command, string textfield, string valuefield)
+    {
+        lst.Items.Clear();
+        lst.DataSource = filldataset(command);
+        lst.DataTextField = textfield;
+        lst.DataValueField = valuefield;
+        lst.DataBind();
+    }
+    public void loadstuddegree()
+    {
+        bindlist(Chkdeg, collegecommand("select distinct c.Course_Name,c.Course_Id from Degree d,Course c where c.Course_Id=d.Course_Id and d.college_code=@collegecode order by c.Course_Id"), "Course_Name", "Course_Id");
+    }
+    public void loadstudbatch()
+    {
+        bindlist(Chkbat, collegecommand("select distinct batch_year from registration where cc=0 and DelFlag=0 and exam_flag<>'debar' and college_code=@collegecode order by batch_year desc"), "batch_year", "batch_year");
+        if (Chkbatsel.Checked == true)
+        {
+            selectall(Chkbatsel, Chkbat, tbbat);
+        }
+    }
+    public void loadstudentbrach()
+    {
+        bindlist(chklstbranch, collegecommand("select distinct dp.Dept_Code,dp.Dept_Name from Degree d,Department dp where d.Dept_Code=dp.Dept_Code and d.college_code=@collegecode order by dp.Dept_Name"), "Dept_Name", "Dept_Code");
+    }
+    /// <summary>
+    /// Departments, staff types and designations of the college's serving staff.
+    /// </summary>
+    public void loadstaffbranch()
+    {
+        string sql = "select distinct dp.Dept_Code,dp.Dept_Name from staffmaster s,Department dp where s.dept_code=dp.Dept_Code and s.college_code=@collegecode and s.resign=0 order by dp.Dept_Name";
+        bindlist(chklstbranch, collegecommand(sql), "Dept_Name", "Dept_Code");
+        bindlist(CheckBoxList1, collegecommand(sql), "Dept_Name", "Dept_Code");
+        if (CheckBox1.Checked == true)
+        {
+            selectall(CheckBox1, CheckBoxList1, TextBox1);
+        }
+        bindlist(chklststafftype, collegecommand("select distinct stftype from staffmaster where college_code=@collegecode and resign=0 order by stftype"), "stftype", "stftype");
+        bindlist(chklstdesignation, collegecommand("select distinct desig_name from staffmaster where college_code=@collegecode and resign=0 order by desig_name"), "desig_name", "desig_name");
+    }
+    public void student_rank()
+    {
+        bindrank(collegecommand("select distinct Stud_Rank from registration where college_code=@collegecode and cc=0 and DelFlag=0 and Stud_Rank is not null order by Stud_Rank"), "Stud_Rank");
+    }
+    public void staff_rank()
+    {
+        bindrank(collegecommand("select distinct staff_rank from staffmaster where college_code=@collegecode and resign=0 and staff_rank is not null order by staff_rank"), "staff_rank");
+    }
+    private void bindrank(SqlCommand command, string field)
+    {
+        bindlist(chklsrank, command, field, field);
+        ddlrank.Items.Clear();
+        ddlrank.Items.Add(new ListItem("All", ""));
+        for (int i = 0; i < chklsrank.Items.Count; i++)
+        {
+            ddlrank.Items.Add(new ListItem(chklsrank.Items[i].Text, chklsrank.Items[i].Value));
+        }
+    }
+    public void loadsection()
+    {
+        bindlist(chklstsection, collegecommand("select distinct Sections from registration where college_code=@collegecode and cc=0 and DelFlag=0 and Sections<>'' order by Sections"), "Sections", "Sections");
+    }
+    public void loadreligion()
+    {
+        bindlist(chklsregion, collegecommand("select distinct Religion from registration where college_code=@collegecode and cc=0 and DelFlag=0 and Religion<>'' order by Religion"), "Religion", "Religion");
+    }
+    public void loadpurpose()
+    {
+        bindlist(ddlpurpose, collegecommand("select purpose_id,purpose from smspurpose where college_code=@collegecode order by purpose"), "purpose", "purpose_id");
+        ddlpurpose.Items.Insert(0, new ListItem("Select", "0"));
+        ddlpurposemsg.Items.Clear();
+        for (int i = 0; i < ddlpurpose.Items.Count; i++)
+        {
+            ddlpurposemsg.Items.Add(new ListItem(ddlpurpose.Items[i].Text, ddlpurpose.Items[i].Value));
+        }
+    }
+    /// <summary>
+    /// Shows the credits still available and those used for the session college.
+    /// </summary>
+    public void loadcredit()
+    {
+        ds = filldataset(collegecommand("select total_credit,used_credit from smscredit where college_code=@collegecode"));
+        int total = 0;
+        int used = 0;
+        if (ds.Tables[0].Rows.Count > 0)
+        {
+            total = Convert.ToInt32(ds.Tables[0].Rows[0]["total_credit"]);
+            used = Convert.ToInt32(ds.Tables[0].Rows[0]["used_credit"]);
+        }
+        lblmsgcredit.Text = "SMS Credit Available : " + (total - used);
+        lblmsgused.Text = "SMS Credit Used : " + used;
+    }
+    /// <summary>
+    /// Years 1 to 4, and the current semesters of the college's students in the semester lists.
+    /// </summary>
+    public void loadyearsem()
+    {
+        for (int year = 1; year <= 4; year++)
+        {
+            Chkyear.Items.Add(Convert.ToString(year));
+        }
+        string sql = "select distinct Current_Semester from registration where college_code=@collegecode and cc=0 and DelFlag=0 order by Current_Semester";
+        bindlist(chklstcursem, collegecommand(sql), "Current_Semester", "Current_Semester");
+        bindlist(chklsconsem, collegecommand(sql), "Current_Semester", "Current_Semester");
+        bindlist(chklistsem, collegecommand(sql), "Current_Semester", "Current_Semester");
+    }
+    public void loadsmsgroup()
+    {
+        Button2.Visible = chksmsgroup.Checked || rdbtnstaff.Checked;
+        udtsmsgroup.Style.Add("visibility", chksmsgroup.Checked ? "visible" : "hidden");
+        pnefilter.Style.Add("visibility", chksmsgroup.Checked ? "hidden" : "visible");
+        bindlist(ddlsmsgroup, collegecommand("select group_id,group_name from smsgroup where college_code=@collegecode order by group_name"), "group_name", "group_id");
+    }
+    /// <summary>
+    /// Turns the day/month-name/year string of dateformate() into yyyy-MM-dd for the queries.
+    /// </summary>
+    public string ret_day_v_to_short(string date)
+    {
+        return DateTime.ParseExact(date, "d/MMMM/yyyy", CultureInfo.InvariantCulture).ToString("yyyy-MM-dd");
+    }
+    #endregion Loaders
+
+    #region Select All helpers
+    private void selectall(CheckBox chkall, CheckBoxList chklst, TextBox txt)
+    {
+        for (int i = 0; i < chklst.Items.Count; i++)
+        {
+            chklst.Items[i].Selected = chkall.Checked;
+        }
+        selectedtext(chkall, chklst, txt);
+    }
+    /// <summary>
+    /// Writes the ticked texts into the list's text box and ticks Select All when every item is ticked.
+    /// </summary>
+    private void selectedtext(CheckBox chkall, CheckBoxList chklst, TextBox txt)
+    {
+        string text = "";
+        int selected = 0;
+        for (int i = 0; i < chklst.Items.Count; i++)
+        {
+            if (chklst.Items[i].Selected == true)
+            {
+                text = text == "" ? chklst.Items[i].Text : text + "," + chklst.Items[i].Text;
+                selected++;
+            }
+        }
+        txt.Text = text == "" ? "--Select--" : text;
+        chkall.Checked = selected > 0 && selected == chklst.Items.Count;
+    }
+    /// <summary>
+    /// Adds " and column in (@name0,@name1,...)" for the ticked items; false when none is ticked.
+    /// </summary>
+    private bool addfilter(ref string sql, string column, CheckBoxList chklst, string name)
+    {
+        string names = "";
+        for (int i = 0; i < chklst.Items.Count; i++)
+        {
+            if (chklst.Items[i].Selected == true)
+            {
+                names = names + (names == "" ? "" : ",") + "@" + name + i;
+                cmd.Parameters.AddWithValue("@" + name + i, chklst.Items[i].Value);
+            }
+        }
+        if (names == "")
+        {
+            return false;
+        }
+        sql = sql + " and " + column + " in (" + names + ")";
+        return true;
+    }
+    #endregion Select All helpers
+
+    #region Student filter events
+    protected void Chkbat_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        selectedtext(Chkbatsel, Chkbat, tbbat);
+    }
+    protected void chksection_CheckedChanged(object sender, EventArgs e)
+    {
+        selectall(chksection, chklstsection, txtsection);
+    }
+    protected void chklstsection_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        selectedtext(chksection, chklstsection, txtsection);
+    }
+    protected void chkregion_CheckedChanged(object sender, EventArgs e)
+    {
+        selectall(chkregion, chklsregion, txtregion);
+    }
+    protected void chklsregion_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        selectedtext(chkregion, chklsregion, txtregion);
+    }
+    /// <summary>
+    /// All or admitted students: the listed audience no longer matches, so it is cleared until Go.
+    /// </summary>
+    protected void ddlbank_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        FpSpread2.Visible = false;
+        FpSpread2.Sheets[0].RowCount = 0;
+    }
+    #endregion Student filter events
+
+    #region Audience list
+    /// <summary>
+    /// Lists the rows of ds (roll number or code, name, mobile, e-mail, key) in FpSpread2 behind a
+    /// tick column, or says that there are no records.
+    /// </summary>
+    private void loadaudience(DataSet ds, string caption)
+    {
+        FarPoint.Web.Spread.SheetView sheet = FpSpread2.Sheets[0];
+        sheet.RowCount = 0;
+        sheet.ColumnCount = 5;
+        sheet.ColumnHeader.Cells[0, 0].Text = "Select";
+        sheet.ColumnHeader.Cells[0, 1].Text = caption;
+        sheet.ColumnHeader.Cells[0, 2].Text = "Name";
+        sheet.ColumnHeader.Cells[0, 3].Text = "Mobile";
+        sheet.ColumnHeader.Cells[0, 4].Text = "E-Mail";
+        sheet.Columns[0].CellType = new FarPoint.Web.Spread.CheckBoxCellType();
+        for (int col = 1; col < 5; col++)
+        {
+            sheet.Columns[col].Locked = true;
+        }
+        sheet.RowCount = ds.Tables[0].Rows.Count;
+        for (int row = 0; row < ds.Tables[0].Rows.Count; row++)
+        {
+            sheet.Cells[row, 0].Value = false;
+            for (int col = 1; col < 5; col++)
+            {
+                sheet.Cells[row, col].Text = ds.Tables[0].Rows[row][col - 1].ToString();
+            }
+            sheet.Cells[row, 1].Tag = ds.Tables[0].Rows[row][4].ToString();
+        }
+        FpSpread2.Visible = ds.Tables[0].Rows.Count > 0;
+        norecordlbl.Text = ds.Tables[0].Rows.Count > 0 ? "" : "No Records Found";
+        Div7.Visible = FpSpread2.Visible && chk_SMS.Checked;
+        Divv1.Visible = FpSpread2.Visible && chk_Mail.Checked;
+        tblmail.Visible = Divv1.Visible;
+        btnsend.Visible = FpSpread2.Visible && btndelete.Visible == false;
+    }
+    protected void btngo_Click(object sender, EventArgs e)
+    {
+        lblerrorstudent.Text = "";
+        norecordlbl.Text = "";
+        if (Chkbat.SelectedIndex < 0 || Chkdeg.SelectedIndex < 0)
+        {
+            FpSpread2.Visible = false;
+            lblerrorstudent.Text = "Please select the batch and degree";
+            return;
+        }
+        string sql = "select r.Roll_No,r.Stud_Name,r.Student_Mobile,r.StuPer_Id,r.App_No from registration r,Degree d where r.degree_code=d.Degree_Code and r.college_code=d.college_code and r.college_code=@collegecode and r.cc=0 and r.DelFlag=0 and r.exam_flag<>'debar'";
+        cmd = collegecommand(sql);
+        addfilter(ref sql, "r.batch_year", Chkbat, "batch");
+        addfilter(ref sql, "d.Course_Id", Chkdeg, "course");
+        addfilter(ref sql, "d.Dept_Code", chklstbranch, "dept");
+        addfilter(ref sql, "r.Sections", chklstsection, "section");
+        addfilter(ref sql, "r.Religion", chklsregion, "religion");
+        addfilter(ref sql, "r.Current_Semester", chklstcursem, "sem");
+        if (ddlbank.SelectedValue == "1")
+        {
+            sql = sql + " and r.mode=1";
+        }
+        int rankfrom;
+        int rankto;
+        if (rbl_rankfilter.SelectedValue == "0" && int.TryParse(txtrankfrom.Text, out rankfrom) && int.TryParse(txtrankto.Text, out rankto))
+        {
+            sql = sql + " and r.Stud_Rank between @rankfrom and @rankto";
+            cmd.Parameters.AddWithValue("@rankfrom", rankfrom);
+            cmd.Parameters.AddWithValue("@rankto", rankto);
+        }
+        else if (rbl_rankfilter.SelectedValue == "1")
+        {
+            addfilter(ref sql, "r.Stud_Rank", chklsrank, "rank");
+        }
+        if (ddlrank.Visible == true && ddlrank.SelectedValue != "")
+        {
+            sql = sql + " and r.Stud_Rank=@rank";
+            cmd.Parameters.AddWithValue("@rank", ddlrank.SelectedValue);
+        }
+        cmd.CommandText = sql + " order by r.Roll_No";
+        loadaudience(filldataset(cmd), "Roll No");
+        loadhistory();
+    }
+    /// <summary>
+    /// Go for staff and for SMS groups: the chosen group's members, or the staff of the ticked
+    /// departments, staff types and designations.
+    /// </summary>
+    protected void btnstaffgo_Click(object sender, EventArgs e)
+    {
+        lblerrorstudent.Text = "";
+        if (chksmsgroup.Checked == true)
+        {
+            cmd = new SqlCommand("select '' as code,member_name,mobile,email,'' as id from smsgroupmember where group_id=@groupid order by member_name", con);
+            cmd.Parameters.AddWithValue("@groupid", ddlsmsgroup.SelectedValue);
+            loadaudience(filldataset(cmd), "Code");
+            return;
+        }
+        string sql = "select staff_code,staff_name,per_mobileno,email,staff_code from staffmaster where college_code=@collegecode and resign=0";
+        cmd = collegecommand(sql);
+        if (addfilter(ref sql, "dept_code", CheckBoxList1, "dept") == false)
+        {
+            FpSpread2.Visible = false;
+            lblerrorstudent.Text = "Please select the department";
+            return;
+        }
+        addfilter(ref sql, "stftype", chklststafftype, "stafftype");
+        addfilter(ref sql, "desig_name", chklstdesignation, "desig");
+        if (ddlrank.Visible == true && ddlrank.SelectedValue != "")
+        {
+            sql = sql + " and staff_rank=@rank";
+            cmd.Parameters.AddWithValue("@rank", ddlrank.SelectedValue);
+        }
+        cmd.CommandText = sql + " order by staff_name";
+        loadaudience(filldataset(cmd), "Staff Code");
+        loadhistory();
+    }
+    protected void FpSpread2_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        FpSpread2.SaveChanges();
+    }
+    /// <summary>
+    /// A click on a student row opens popstud with that student's details.
+    /// </summary>
+    protected void FpSpread2_CellClick(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
+    {
+        int row = Convert.ToInt32(e.CommandArgument);
+        cmd = collegecommand("select r.Roll_No,r.Stud_Name,r.batch_year,c.Course_Name,dp.Dept_Name,r.Sections,r.Religion,r.Student_Mobile,r.StuPer_Id from registration r,Degree d,Course c,Department dp where r.degree_code=d.Degree_Code and d.Course_Id=c.Course_Id and d.Dept_Code=dp.Dept_Code and r.college_code=@collegecode and r.App_No=@appno");
+        cmd.Parameters.AddWithValue("@appno", Convert.ToString(FpSpread2.Sheets[0].Cells[row, 1].Tag));
+        ds = filldataset(cmd);
+        if (rdbtnstudent.Checked == false || ds.Tables[0].Rows.Count == 0)
+        {
+            return;
+        }
+        string details = "<table>";
+        string[] captions = { "Roll No", "Name", "Batch", "Degree", "Branch", "Section", "Religion", "Mobile", "E-Mail" };
+        for (int col = 0; col < captions.Length; col++)
+        {
+            details = details + "<tr><td>" + captions[col] + "</td><td>" + HttpUtility.HtmlEncode(ds.Tables[0].Rows[0][col].ToString()) + "</td></tr>";
+        }
+        Div1.Controls.Add(new LiteralControl(details + "</table>"));
+        popstud.Visible = true;
+    }
+    protected void imgcolumn_Click(object sender, ImageClickEventArgs e)
+    {
+        popstud.Visible = false;
+    }
+    #endregion Audience list
+
+    #region Staff filter events
+    protected void CheckBox1_CheckedChanged(object sender, EventArgs e)
+    {
+        selectall(CheckBox1, CheckBoxList1, TextBox1);
+    }
+    protected void CheckBoxList1_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        selectedtext(CheckBox1, CheckBoxList1, TextBox1);
+    }
+    protected void Chkboxstafftype_CheckedChanged(object sender, EventArgs e)
+    {
+        selectall(Chkboxstafftype, chklststafftype, txtstafftype);
+    }
+    protected void chklstdesignation_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        FpSpread2.Visible = false;
+    }
+    #endregion Staff filter events
+
+    #region Rank events
+    /// <summary>
+    /// From - To Rank (0) shows the range boxes; Select Rank (1) shows the rank list.
+    /// </summary>
+    protected void rbl_rankfilter_OnSelectedIndexChanged(object sender, EventArgs e)
+    {
+        bool range = rbl_rankfilter.SelectedValue == "0";
+        lblfilerfrom.Visible = range;
+        txtrankfrom.Visible = range;
+        lblfliterto.Visible = range;
+        txtrankto.Visible = range;
+        txtrank.Visible = !range;
+        chklsrank.Visible = !range;
+    }
+    protected void chkrank_CheckedChanged(object sender, EventArgs e)
+    {
+        selectall(chkrank, chklsrank, txtrank);
+    }
+    protected void chklsrank_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        selectedtext(chkrank, chklsrank, txtrank);
+    }
+    protected void ddlrank_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        FpSpread2.Visible = false;
+    }
+    #endregion Rank events
+
+    #region Year and semester events
+    protected void Chkyearsel_CheckedChanged(object sender, EventArgs e)
+    {
+        selectall(Chkyearsel, Chkyear, tbyear);
+        loadsemester();
+    }
+    /// <summary>
+    /// The ticked years (1 to 4) list their two semesters in chklstsem.
+    /// </summary>
+    protected void Chkyear_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        selectedtext(Chkyearsel, Chkyear, tbyear);
+        loadsemester();
+    }
+    private void loadsemester()
+    {
+        chklstsem.Items.Clear();
+        for (int i = 0; i < Chkyear.Items.Count; i++)
+        {
+            if (Chkyear.Items[i].Selected == true)
+            {
+                int year = Convert.ToInt32(Chkyear.Items[i].Value);
+                chklstsem.Items.Add(Convert.ToString(year * 2 - 1));
+                chklstsem.Items.Add(Convert.ToString(year * 2));
+            }
+        }
+        selectedtext(chkcursem, chklstsem, tbsem);
+    }
+    protected void chkcursem_CheckedChanged(object sender, EventArgs e)
+    {
+        selectall(chkcursem, chklstsem, tbsem);
+    }
+    protected void chklstsem_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        selectedtext(chkcursem, chklstsem, tbsem);
+    }
+    protected void chkyrconsel_CheckedChanged(object sender, EventArgs e)
+    {
+        selectall(chkyrconsel, chklsconsem, Txtcyear);
+    }
+    protected void chklsconsem_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        selectedtext(chkyrconsel, chklsconsem, Txtcyear);
+    }
+    protected void Chksemsel_CheckedChanged(object sender, EventArgs e)
+    {
+        selectall(Chksemsel, chklstcursem, Txtcsem);
+    }
+    protected void chklstcursem_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        selectedtext(Chksemsel, chklstcursem, Txtcsem);
+    }
+    /// <summary>
+    /// The semesters ticked in conjuction's list tick the same current semesters.
+    /// </summary>
+    protected void chklistsem_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        for (int i = 0; i < chklstcursem.Items.Count; i++)
+        {
+            ListItem item = chklistsem.Items.FindByValue(chklstcursem.Items[i].Value);
+            chklstcursem.Items[i].Selected = item != null && item.Selected;
+        }
+        chklstcursem_SelectedIndexChanged(sender, e);
+    }
+    #endregion Year and semester events
+
+    #region Templates
+    protected void ddlpurpose_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        loadtemplate();
+    }
+    /// <summary>
+    /// Lists the chosen purpose's templates in fpMsg, each row with a Select button.
+    /// </summary>
+    private void loadtemplate()
+    {
+        cmd = collegecommand("select template_id,template from smstemplate where college_code=@collegecode and purpose_id=@purposeid order by template_id");
+        cmd.Parameters.AddWithValue("@purposeid", ddlpurpose.SelectedValue);
+        ds = filldataset(cmd);
+        FarPoint.Web.Spread.SheetView sheet = fpMsg.Sheets[0];
+        sheet.RowCount = 0;
+        sheet.ColumnCount = 2;
+        sheet.ColumnHeader.Cells[0, 0].Text = "Template";
+        sheet.ColumnHeader.Cells[0, 1].Text = "Select";
+        sheet.Columns[0].Locked = true;
+        sheet.Columns[0].Width = 800;
+        sheet.Columns[1].CellType = new FarPoint.Web.Spread.ButtonCellType("select", FarPoint.Web.Spread.ButtonType.PushButton, "Select");
+        sheet.RowCount = ds.Tables[0].Rows.Count;
+        for (int row = 0; row < ds.Tables[0].Rows.Count; row++)
+        {
+            sheet.Cells[row, 0].Text = ds.Tables[0].Rows[row]["template"].ToString();
+            sheet.Cells[row, 0].Tag = ds.Tables[0].Rows[row]["template_id"].ToString();
+        }
+        fpMsg.Visible = ds.Tables[0].Rows.Count > 0;
+        ViewState["template_id"] = null;
+    }
+    protected void fpMsg_OnButtonCommand(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
+    {
+        int row = Convert.ToInt32(e.CommandArgument);
+        txtmessage.Text = fpMsg.Sheets[0].Cells[row, 0].Text;
+        ViewState["template_id"] = fpMsg.Sheets[0].Cells[row, 0].Tag;
+        Div7.Visible = true;
+    }
+    protected void btndeletetemplate_Click(object sender, EventArgs e)
+    {
+        if (ViewState["template_id"] == null)
+        {
+            errnote.Text = "Please select the template";
+            return;
+        }
+        cmd = collegecommand("delete from smstemplate where template_id=@templateid and college_code=@collegecode");
+        cmd.Parameters.AddWithValue("@templateid", Convert.ToString(ViewState["template_id"]));
+        execute(cmd);
+        txtmessage.Text = "";
+        errnote.Text = "Template deleted";
+        loadtemplate();
+    }
+    private int execute(SqlCommand command)
+    {
+        con.Open();
+        try
+        {
+            return command.ExecuteNonQuery();
+        }
+        finally
+        {
+            con.Close();
+        }
+    }
+    protected void btnaddtemplate_Click(object sender, EventArgs e)
+    {
+        lblerror.Text = "";
+        templatepanel.Visible = true;
+    }
+    protected void btnplus_Click(object sender, EventArgs e)
+    {
+        purposepanel.Visible = true;
+    }
+    protected void btnpurposeadd_Click(object sender, EventArgs e)
+    {
+        if (txtpurposecaption.Text.Trim() == "")
+        {
+            lblerror.Text = "Please enter the purpose";
+            return;
+        }
+        cmd = collegecommand("insert into smspurpose (purpose,college_code) values (@purpose,@collegecode)");
+        cmd.Parameters.AddWithValue("@purpose", txtpurposecaption.Text.Trim());
+        execute(cmd);
+        loadpurpose();
+        ddlpurposemsg.SelectedIndex = ddlpurposemsg.Items.IndexOf(ddlpurposemsg.Items.FindByText(txtpurposecaption.Text.Trim()));
+        txtpurposecaption.Text = "";
+        lblerror.Text = "";
+        purposepanel.Visible = false;
+    }
+    protected void btnpurposeexit_Click(object sender, EventArgs e)
+    {
+        purposepanel.Visible = false;
+    }
+    /// <summary>
+    /// Deletes the purpose chosen in ddlpurposemsg together with its templates.
+    /// </summary>
+    protected void btnminus_Click(object sender, EventArgs e)
+    {
+        if (ddlpurposemsg.SelectedValue == "0" || ddlpurposemsg.SelectedValue == "")
+        {
+            lblerror.Text = "Please select the purpose";
+            return;
+        }
+        cmd = collegecommand("delete from smstemplate where purpose_id=@purposeid and college_code=@collegecode; delete from smspurpose where purpose_id=@purposeid and college_code=@collegecode");
+        cmd.Parameters.AddWithValue("@purposeid", ddlpurposemsg.SelectedValue);
+        execute(cmd);
+        loadpurpose();
+        lblerror.Text = "";
+    }
+    protected void txtpurposemsg_TextChanged(object sender, EventArgs e)
+    {
+        lblerror.Text = "";
+    }
+    protected void btnsave_Click(object sender, EventArgs e)
+    {
+        if (ddlpurposemsg.SelectedValue == "0" || ddlpurposemsg.SelectedValue == "")
+        {
+            lblerror.Text = "Please select the purpose";
+            return;
+        }
+        if (txtpurposemsg.Text.Trim() == "")
+        {
+            lblerror.Text = "Please enter the template";
+            return;
+        }
+        cmd = collegecommand("insert into smstemplate (purpose_id,template,college_code) values (@purposeid,@template,@collegecode)");
+        cmd.Parameters.AddWithValue("@purposeid", ddlpurposemsg.SelectedValue);
+        cmd.Parameters.AddWithValue("@template", txtpurposemsg.Text.Trim());
+        execute(cmd);
+        txtpurposemsg.Text = "";
+        lblerror.Text = "Saved successfully";
+        if (ddlpurpose.SelectedValue == ddlpurposemsg.SelectedValue)
+        {
+            loadtemplate();
+        }
+    }
+    protected void btnexit_Click(object sender, EventArgs e)
+    {
+        templatepanel.Visible = false;
+        purposepanel.Visible = false;
+    }
+    protected void RbEnglish_OnCheckedChanged(object sender, EventArgs e)
+    {
+        RbTamil.Checked = !RbEnglish.Checked;
+    }
+    protected void RbTamil_OnCheckedChanged(object sender, EventArgs e)
+    {
+        RbEnglish.Checked = !RbTamil.Checked;
+    }
+    #endregion Templates
+
+    #region Send
+    /// <summary>
+    /// Sends the message to the ticked rows of FpSpread2: SMS through the gateway, e-mail through
+    /// the mail settings, each recorded with its status; the alert says what was done.
+    /// </summary>
+    protected void btnsend_Click(object sender, EventArgs e)
+    {
+        FpSpread2.SaveChanges();
+        FarPoint.Web.Spread.SheetView sheet = FpSpread2.Sheets[0];
+        ArrayList rows = new ArrayList();
+        for (int row = 0; row < sheet.RowCount; row++)
+        {
+            if (Convert.ToBoolean(sheet.Cells[row, 0].Value) == true)
+            {
+                rows.Add(row);
+            }
+        }
+        if (rows.Count == 0 || (chk_SMS.Checked == false && chk_Mail.Checked == false))
+        {
+            showalert("Please select the recipients and SMS or E-Mail");
+            return;
+        }
+        if ((chk_SMS.Checked == true && txtmessage.Text.Trim() == "") || (chk_Mail.Checked == true && txtsub.Text.Trim() == "" && txtbody.Text.Trim() == ""))
+        {
+            showalert("Please enter the message");
+            return;
+        }
+        int smscount = 0;
+        int mailcount = 0;
+        foreach (int row in rows)
+        {
+            if (chk_SMS.Checked == true && sheet.Cells[row, 3].Text.Trim() != "")
+            {
+                string status = sendsms(sheet.Cells[row, 3].Text.Trim(), txtmessage.Text.Trim());
+                smscount = smscount + (status == "Send" ? 1 : 0);
+                record(sheet, row, sheet.Cells[row, 3].Text, "", txtmessage.Text.Trim(), status);
+            }
+            if (chk_Mail.Checked == true && sheet.Cells[row, 4].Text.Trim() != "")
+            {
+                string status = sendmail(sheet.Cells[row, 4].Text.Trim());
+                mailcount = mailcount + (status == "Send" ? 1 : 0);
+                record(sheet, row, "", sheet.Cells[row, 4].Text, txtsub.Text.Trim() + " " + txtbody.Text.Trim(), status);
+            }
+        }
+        cmd = collegecommand("update smscredit set used_credit=used_credit+@count where college_code=@collegecode");
+        cmd.Parameters.AddWithValue("@count", smscount);
+        execute(cmd);
+        loadcredit();
+        showalert("SMS sent : " + smscount + ", E-Mail sent : " + mailcount);
+    }
+    private void showalert(string message)
+    {
+        lbl_alert.Text = message;
+        imgAlert.Visible = true;
+    }
+    /// <summary>
+    /// Gives the message to the SMS gateway while credits last; the gateway answers the message id.
+    /// </summary>
+    private string sendsms(string mobile, string message)
+    {
+        ds = filldataset(collegecommand("select total_credit-used_credit from smscredit where college_code=@collegecode"));
+        if (ds.Tables[0].Rows.Count == 0 || Convert.ToInt32(ds.Tables[0].Rows[0][0]) <= 0)
+        {
+            return "Not Send";
+        }
+        try
+        {
+            string url = ConfigurationManager.AppSettings["smsgateway"] + "?mobile=" + HttpUtility.UrlEncode(mobile) + "&message=" + HttpUtility.UrlEncode(message) + "&unicode=" + (RbTamil.Checked ? "1" : "0");
+            sms_id = new WebClient().DownloadString(url).Trim();
+            return "Send";
+        }
+        catch (WebException)
+        {
+            sms_id = "";
+            return "Not Send";
+        }
+    }
+    private string sendmail(string email)
+    {
+        try
+        {
+            MailMessage mail = new MailMessage();
+            mail.To.Add(email);
+            mail.Subject = txtsub.Text.Trim();
+            mail.Body = txtbody.Text;
+            if (FileUpload2.HasFile)
+            {
+                mail.Attachments.Add(new Attachment(new System.IO.MemoryStream(FileUpload2.FileBytes), FileUpload2.FileName));
+            }
+            new SmtpClient().Send(mail);
+            return "Send";
+        }
+        catch (SmtpException)
+        {
+            return "Not Send";
+        }
+    }
+    private void record(FarPoint.Web.Spread.SheetView sheet, int row, string mobile, string email, string message, string status)
+    {
+        cmd = collegecommand("insert into smsdeliverytrack (college_code,user_code,roll_no,name,mobile,email,message,sms_id,status,sent_date,type) values (@collegecode,@usercode,@rollno,@name,@mobile,@email,@message,@smsid,@status,@date,@type)");
+        cmd.Parameters.AddWithValue("@usercode", Convert.ToString(Session["usercode"]));
+        cmd.Parameters.AddWithValue("@rollno", sheet.Cells[row, 1].Text);
+        cmd.Parameters.AddWithValue("@name", sheet.Cells[row, 2].Text);
+        cmd.Parameters.AddWithValue("@mobile", mobile);
+        cmd.Parameters.AddWithValue("@email", email);
+        cmd.Parameters.AddWithValue("@message", message);
+        cmd.Parameters.AddWithValue("@smsid", mobile == "" ? "" : sms_id);
+        cmd.Parameters.AddWithValue("@status", status);
+        cmd.Parameters.AddWithValue("@date", DateTime.Now);
+        cmd.Parameters.AddWithValue("@type", rdbtnstaff.Checked ? "Staff" : "Student");
+        execute(cmd);
+    }
+    protected void btn_alertclose_Click(object sender, EventArgs e)
+    {
+        imgAlert.Visible = false;
+    }
+    #endregion Send
+
+    #region History
+    /// <summary>
+    /// With Status Send or Not Send, lists the recorded messages of the listed audience in
+    /// FpSpread1: History all of them, Current today's.
+    /// </summary>
+    private void loadhistory()
+    {
+        FpSpread1.Visible = false;
+        if (ddlstatus.SelectedIndex <= 0 || (ddltype.SelectedValue != "1" && ddltype.SelectedValue != "3") || FpSpread2.Visible == false)
+        {
+            return;
+        }
+        string sql = "select msg_id,roll_no,name,mobile,email,message,status,sent_date from smsdeliverytrack where college_code=@collegecode and status=@status and roll_no in (";
+        cmd = collegecommand("");
+        cmd.Parameters.AddWithValue("@status", ddlstatus.SelectedItem.Text);
+        for (int row = 0; row < FpSpread2.Sheets[0].RowCount; row++)
+        {
+            sql = sql + (row == 0 ? "" : ",") + "@roll" + row;
+            cmd.Parameters.AddWithValue("@roll" + row, FpSpread2.Sheets[0].Cells[row, 1].Text);
+        }
+        if (ddltype.SelectedValue == "1")
+        {
+            sql = sql + ") and sent_date>=@today";
+            cmd.Parameters.AddWithValue("@today", DateTime.Today);
+        }
+        else
+        {
+            sql = sql + ")";
+        }
+        cmd.CommandText = sql + " order by msg_id";
+        ds = filldataset(cmd);
+        FarPoint.Web.Spread.SheetView sheet = FpSpread1.Sheets[0];
+        sheet.RowCount = 0;
+        sheet.ColumnCount = 7;
+        string[] captions = { "Roll No", "Name", "Mobile", "E-Mail", "Message", "Status", "Date" };
+        for (int col = 0; col < 7; col++)
+        {
+            sheet.ColumnHeader.Cells[0, col].Text = captions[col];
+            sheet.Columns[col].Locked = col != 4 && col != 5;
+        }
+        sheet.RowCount = ds.Tables[0].Rows.Count;
+        for (int row = 0; row < ds.Tables[0].Rows.Count; row++)
+        {
+            for (int col = 0; col < 7; col++)
+            {
+                sheet.Cells[row, col].Text = ds.Tables[0].Rows[row][col + 1].ToString();
+            }
+            sheet.Cells[row, 0].Tag = ds.Tables[0].Rows[row]["msg_id"].ToString();
+        }
+        FpSpread1.Visible = ds.Tables[0].Rows.Count > 0;
+    }
+    /// <summary>
+    /// Saves the edited message and status of a history row.
+    /// </summary>
+    protected void FpSpread1_UpdateCommand(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
+    {
+        int row = Convert.ToInt32(e.CommandArgument);
+        cmd = collegecommand("update smsdeliverytrack set message=@message,status=@status where msg_id=@msgid and college_code=@collegecode");
+        cmd.Parameters.AddWithValue("@message", Convert.ToString(e.EditValues[4]));
+        cmd.Parameters.AddWithValue("@status", Convert.ToString(e.EditValues[5]));
+        cmd.Parameters.AddWithValue("@msgid", Convert.ToString(FpSpread1.Sheets[0].Cells[row, 0].Tag));
+        execute(cmd);
+    }
+    #endregion History
+
+    #region Voice files
+    /// <summary>
+    /// Lists the stored voice files in Fpspreadvoice: tick, file name, description, upload date.
+    /// </summary>
+    private void loadvoice()
+    {
+        ds = filldataset(collegecommand("select voice_id,file_name,description,upload_date from voicefile where college_code=@collegecode order by voice_id"));
+        FarPoint.Web.Spread.SheetView sheet = Fpspreadvoice.Sheets[0];
+        sheet.RowCount = 0;
+        sheet.ColumnCount = 4;
+        string[] captions = { "Select", "File Name", "Description", "Upload Date" };
+        for (int col = 0; col < 4; col++)
+        {
+            sheet.ColumnHeader.Cells[0, col].Text = captions[col];
+            sheet.Columns[col].Locked = col != 0 && col != 2;
+        }
+        sheet.Columns[0].CellType = new FarPoint.Web.Spread.CheckBoxCellType();
+        sheet.RowCount = ds.Tables[0].Rows.Count;
+        for (int row = 0; row < ds.Tables[0].Rows.Count; row++)
+        {
+            sheet.Cells[row, 0].Value = false;
+            sheet.Cells[row, 0].Tag = ds.Tables[0].Rows[row]["voice_id"].ToString();
+            for (int col = 1; col < 4; col++)
+            {
+                sheet.Cells[row, col].Text = ds.Tables[0].Rows[row][col].ToString();
+            }
+        }
+    }
+    private string voicefolder()
+    {
+        string folder = Server.MapPath("~/App_Data/voice");
+        System.IO.Directory.CreateDirectory(folder);
+        return folder;
+    }
+    protected void btnupload_Click(object sender, EventArgs e)
+    {
+        lblerrorvoice.Visible = true;
+        if (FileUpload1.HasFile == false)
+        {
+            lblerrorvoice.Text = "Please choose the voice file";
+            return;
+        }
+        string path = System.IO.Path.Combine(voicefolder(), DateTime.Now.Ticks + "_" + System.IO.Path.GetFileName(FileUpload1.FileName));
+        FileUpload1.SaveAs(path);
+        cmd = collegecommand("insert into voicefile (college_code,file_name,file_path,description,upload_date) values (@collegecode,@filename,@filepath,'',@date)");
+        cmd.Parameters.AddWithValue("@filename", System.IO.Path.GetFileName(FileUpload1.FileName));
+        cmd.Parameters.AddWithValue("@filepath", path);
+        cmd.Parameters.AddWithValue("@date", DateTime.Now);
+        execute(cmd);
+        lblerrorvoice.Text = "Uploaded successfully";
+        loadvoice();
+    }
+    protected void Fpspreadvoice_Updatecommand(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
+    {
+        int row = Convert.ToInt32(e.CommandArgument);
+        cmd = collegecommand("update voicefile set description=@description where voice_id=@voiceid and college_code=@collegecode");
+        cmd.Parameters.AddWithValue("@description", Convert.ToString(e.EditValues[2]));
+        cmd.Parameters.AddWithValue("@voiceid", Convert.ToString(Fpspreadvoice.Sheets[0].Cells[row, 0].Tag));
+        execute(cmd);
+    }
+    /// <summary>
+    /// Deletes the ticked voice files, the stored file and its record.
+    /// </summary>
+    protected void btndelete_Click(object sender, EventArgs e)
+    {
+        Fpspreadvoice.SaveChanges();
+        int deleted = 0;
+        for (int row = 0; row < Fpspreadvoice.Sheets[0].RowCount; row++)
+        {
+            if (Convert.ToBoolean(Fpspreadvoice.Sheets[0].Cells[row, 0].Value) == true)
+            {
+                cmd = collegecommand("select file_path from voicefile where voice_id=@voiceid and college_code=@collegecode");
+                cmd.Parameters.AddWithValue("@voiceid", Convert.ToString(Fpspreadvoice.Sheets[0].Cells[row, 0].Tag));
+                ds = filldataset(cmd);
+                if (ds.Tables[0].Rows.Count > 0)
+                {
+                    System.IO.File.Delete(ds.Tables[0].Rows[0]["file_path"].ToString());
+                }
+                cmd.CommandText = "delete from voicefile where voice_id=@voiceid and college_code=@collegecode";
+                execute(cmd);
+                deleted++;
+            }
+        }
+        lblerrorvoice.Visible = true;
+        lblerrorvoice.Text = deleted == 0 ? "Please select the voice file to delete" : deleted + " voice file(s) deleted";
+        loadvoice();
+    }
+    #endregion Voice files
+
+    #region Export
+    /// <summary>
+    /// Sends the listed rows as an Excel download named after txtexcelname.
+    /// </summary>
+    protected void btnxl_Click(object sender, EventArgs e)
+    {
+        FarPoint.Web.Spread.SheetView sheet = FpSpread2.Sheets[0];
+        System.Text.StringBuilder table = new System.Text.StringBuilder("<table border=\"1\"><tr>");
+        for (int col = 1; col < sheet.ColumnCount; col++)
+        {
+            table.Append("<th>" + HttpUtility.HtmlEncode(sheet.ColumnHeader.Cells[0, col].Text) + "</th>");
+        }
+        for (int row = 0; row < sheet.RowCount; row++)
+        {
+            table.Append("</tr><tr>");
+            for (int col = 1; col < sheet.ColumnCount; col++)
+            {
+                table.Append("<td>" + HttpUtility.HtmlEncode(sheet.Cells[row, col].Text) + "</td>");
+            }
+        }
+        string name = txtexcelname.Text.Trim() == "" ? "MessageReport" : txtexcelname.Text.Trim();
+        Response.Clear();
+        Response.ContentType = "application/vnd.ms-excel";
+        Response.AddHeader("Content-Disposition", "attachment; filename=\"" + name + ".xls\"");
+        Response.Write("<html><body>" + table + "</tr></table></body></html>");
+        Response.End();
+    }
+    #endregion Export
 }
