@@ -267,9 +267,9 @@
                                                         Font-Size="Medium" Style="margin-left: 0px; width: 80px; height: 20px;" ReadOnly="true"
                                                         class="Dropdown_Txt_Box" Visible="False"></asp:TextBox>
                                                     <asp:PopupControlExtender ID="PopupControlExtender7" runat="server" TargetControlID="Txtcsem"
-                                                        PopupControlID="pconsem" Position="Bottom">
+                                                        PopupControlID="pcursem" Position="Bottom">
                                                     </asp:PopupControlExtender>
-                                                    <asp:Panel ID="pconsem" runat="server" CssClass="multxtpanel" Height="120px" Width="125px">
+                                                    <asp:Panel ID="pcursem" runat="server" CssClass="multxtpanel" Height="120px" Width="125px">
                                                         <asp:CheckBox ID="Chksemsel" runat="server" Text="SelectAll" AutoPostBack="True"
                                                             OnCheckedChanged="Chksemsel_CheckedChanged" Font-Bold="True" ForeColor="Black"
                                                             Font-Names="Book Antiqua" Font-Size="Medium" />

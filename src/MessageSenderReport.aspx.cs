@@ -255,7 +255,7 @@ public partial class MessageSenderReport : System.Web.UI.Page
                         // con.Close() before each Fill leaves the connection closed, so the
                         // adapter opens it for this query and closes it again afterwards. Every
                         // query on this page relies on that.
-                        cmd = new SqlCommand("select Course_Id from Degree d,Course c where c.College_Code=d.college_code  and d.Course_Id=c.Course_Id  and d.college_code=@collegecode and c.Course_Name=@coursename", con);
+                        cmd = new SqlCommand("select c.Course_Id from Degree d,Course c where c.College_Code=d.college_code  and d.Course_Id=c.Course_Id  and d.college_code=@collegecode and c.Course_Name=@coursename", con);
                         cmd.Parameters.AddWithValue("@collegecode", Convert.ToString(Session["collegecode"]));
                         cmd.Parameters.AddWithValue("@coursename", strspildegree[i]);
                         con.Close();
@@ -303,7 +303,7 @@ public partial class MessageSenderReport : System.Web.UI.Page
                     Chkbat.Items.Clear();
                     tbbat.Text = "";
 
-                    cmd = new SqlCommand("select Course_Id from Degree d,Course c where c.College_Code=d.college_code  and d.Course_Id=c.Course_Id  and d.college_code=@collegecode and c.Course_Name =@coursename", con);
+                    cmd = new SqlCommand("select c.Course_Id from Degree d,Course c where c.College_Code=d.college_code  and d.Course_Id=c.Course_Id  and d.college_code=@collegecode and c.Course_Name =@coursename", con);
                     cmd.Parameters.AddWithValue("@collegecode", Convert.ToString(Session["collegecode"]));
                     cmd.Parameters.AddWithValue("@coursename", tbdeg.Text);
                     con.Close();
@@ -312,9 +312,10 @@ public partial class MessageSenderReport : System.Web.UI.Page
                     da.Fill(ds);
                     if (ds.Tables[0].Rows.Count > 0)
                     {
-                        for (int rowdc = 0; rowdc < ds.Tables[0].Rows.Count; rowdc++)
+                        DataTable dtcourse = ds.Tables[0];
+                        for (int rowdc = 0; rowdc < dtcourse.Rows.Count; rowdc++)
                         {
-                            strvalue = ds.Tables[0].Rows[rowdc]["Course_Id"].ToString();
+                            strvalue = dtcourse.Rows[rowdc]["Course_Id"].ToString();
                             cmd = new SqlCommand("select distinct(batch_year) from registration where cc=0 and DelFlag=0 and exam_flag<>'debar' and degree_code in(select distinct Degree_Code from Degree d,Course c,Department dp where c.Course_Id=d.Course_Id and dp.Dept_Code=d.Dept_Code and c.Course_Id=@courseid  and d.college_code=@collegecode and DATEDIFF(d, leave_date, @date) <= 0 or leave_date='' or leave_date is null) and college_code =@collegecode order by batch_year desc", con);
                             cmd.Parameters.AddWithValue("@courseid", strvalue);
                             cmd.Parameters.AddWithValue("@collegecode", Convert.ToString(Session["collegecode"]));
@@ -913,8 +914,8 @@ public partial class MessageSenderReport : System.Web.UI.Page
             lblstatus.Visible = false;
             ddlstatus.Visible = false;
         }
-        Div5.Visible = btndelete.Visible;
-        panelvoice.Visible = btndelete.Visible;
+        Div5.Visible = ddltype.SelectedValue == "2" || ddltype.SelectedValue == "0";
+        panelvoice.Visible = Div5.Visible;
         if (Div5.Visible == true)
         {
             loadvoice();
@@ -1263,7 +1264,6 @@ public partial class MessageSenderReport : System.Web.UI.Page
         Div7.Visible = FpSpread2.Visible && chk_SMS.Checked;
         Divv1.Visible = FpSpread2.Visible && chk_Mail.Checked;
         tblmail.Visible = Divv1.Visible;
-        btnsend.Visible = FpSpread2.Visible && btndelete.Visible == false;
     }
     protected void btngo_Click(object sender, EventArgs e)
     {

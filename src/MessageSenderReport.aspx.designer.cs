@@ -265,7 +265,7 @@ public partial class MessageSenderReport {
 
     protected global::System.Web.UI.WebControls.Panel Pconsem;
 
-    protected global::System.Web.UI.WebControls.Panel pconsem;
+    protected global::System.Web.UI.WebControls.Panel pcursem;
 
     protected global::System.Web.UI.WebControls.Panel Pdeg;
 

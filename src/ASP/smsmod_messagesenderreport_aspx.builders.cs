@@ -953,7 +953,7 @@ namespace ASP
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "PopupControlExtender7";
             @__ctrl.TargetControlID = "Txtcsem";
-            @__ctrl.PopupControlID = "pconsem";
+            @__ctrl.PopupControlID = "pcursem";
             @__ctrl.Position = AjaxControlToolkit.PopupControlPopupPosition.Bottom;
             return @__ctrl;
         }
@@ -996,15 +996,15 @@ namespace ASP
             return @__ctrl;
         }
 
-        private System.Web.UI.WebControls.Panel __BuildControlpconsem()
+        private System.Web.UI.WebControls.Panel __BuildControlpcursem()
         {
             System.Web.UI.WebControls.Panel @__ctrl;
 
             @__ctrl = new System.Web.UI.WebControls.Panel();
-            this.pconsem = @__ctrl;
+            this.pcursem = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "pconsem";
+            @__ctrl.ID = "pcursem";
             @__ctrl.CssClass = "multxtpanel";
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(120D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(125D, System.Web.UI.WebControls.UnitType.Pixel);
@@ -1163,7 +1163,7 @@ namespace ASP
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                    "));
 
             System.Web.UI.WebControls.Panel @__ctrl16;
-            @__ctrl16 = this.__BuildControlpconsem();
+            @__ctrl16 = this.__BuildControlpcursem();
             __parser.AddParsedSubObject(@__ctrl16);
 
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                    "));
@@ -1233,29 +1233,41 @@ namespace ASP
             @__ctrl5 = this.__BuildControllbldept();
             @__parser.AddParsedSubObject(@__ctrl5);
 
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                <call:UpdatePanel2/>\r\n                                <call:Label4/>\r\n                                "));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
 
-            System.Web.UI.WebControls.TextBox @__ctrl6;
-            @__ctrl6 = this.__BuildControltxtstafftype();
+            System.Web.UI.UpdatePanel @__ctrl6;
+            @__ctrl6 = this.__BuildControlUpdatePanel2();
             @__parser.AddParsedSubObject(@__ctrl6);
 
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
 
-            System.Web.UI.WebControls.CheckBox @__ctrl7;
-            @__ctrl7 = this.__BuildControlChkboxstafftype();
+            System.Web.UI.WebControls.Label @__ctrl7;
+            @__ctrl7 = this.__BuildControlLabel4();
             @__parser.AddParsedSubObject(@__ctrl7);
 
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
 
-            System.Web.UI.WebControls.CheckBoxList @__ctrl8;
-            @__ctrl8 = this.__BuildControlchklststafftype();
+            System.Web.UI.WebControls.TextBox @__ctrl8;
+            @__ctrl8 = this.__BuildControltxtstafftype();
             @__parser.AddParsedSubObject(@__ctrl8);
 
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
 
-            System.Web.UI.WebControls.CheckBoxList @__ctrl9;
-            @__ctrl9 = this.__BuildControlchklstdesignation();
+            System.Web.UI.WebControls.CheckBox @__ctrl9;
+            @__ctrl9 = this.__BuildControlChkboxstafftype();
             @__parser.AddParsedSubObject(@__ctrl9);
+
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
+
+            System.Web.UI.WebControls.CheckBoxList @__ctrl10;
+            @__ctrl10 = this.__BuildControlchklststafftype();
+            @__parser.AddParsedSubObject(@__ctrl10);
+
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
+
+            System.Web.UI.WebControls.CheckBoxList @__ctrl11;
+            @__ctrl11 = this.__BuildControlchklstdesignation();
+            @__parser.AddParsedSubObject(@__ctrl11);
 
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            </center>\r\n                        "));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</div>"));
@@ -1263,9 +1275,9 @@ namespace ASP
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<div>"));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            <center>\r\n                                "));
 
-            System.Web.UI.WebControls.Panel @__ctrl10;
-            @__ctrl10 = this.__BuildControlpnefilter();
-            @__parser.AddParsedSubObject(@__ctrl10);
+            System.Web.UI.WebControls.Panel @__ctrl12;
+            @__ctrl12 = this.__BuildControlpnefilter();
+            @__parser.AddParsedSubObject(@__ctrl12);
 
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            </center>\r\n                        "));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</div>"));
@@ -1273,93 +1285,93 @@ namespace ASP
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<div>"));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            <center>\r\n                                <table align=\"center\" style=\"margin-left:293px\">\r\n                                    <tr>\r\n                                        "));
 
-            System.Web.UI.WebControls.Label @__ctrl11;
-            @__ctrl11 = this.__BuildControllblmuldate();
-            @__parser.AddParsedSubObject(@__ctrl11);
-
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
-
-            System.Web.UI.WebControls.Label @__ctrl12;
-            @__ctrl12 = this.__BuildControl__control53();
-            @__parser.AddParsedSubObject(@__ctrl12);
-
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        &nbsp&nbsp"));
-
-            System.Web.UI.WebControls.TextBox @__ctrl13;
-            @__ctrl13 = this.__BuildControltbdate();
+            System.Web.UI.WebControls.Label @__ctrl13;
+            @__ctrl13 = this.__BuildControllblmuldate();
             @__parser.AddParsedSubObject(@__ctrl13);
 
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
 
-            AjaxControlToolkit.CalendarExtender @__ctrl14;
-            @__ctrl14 = this.__BuildControltbdate_CalendarExtender();
+            System.Web.UI.WebControls.Label @__ctrl14;
+            @__ctrl14 = this.__BuildControl__control53();
             @__parser.AddParsedSubObject(@__ctrl14);
 
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        &nbsp&nbsp"));
 
-            System.Web.UI.WebControls.Label @__ctrl15;
-            @__ctrl15 = this.__BuildControl__control54();
+            System.Web.UI.WebControls.TextBox @__ctrl15;
+            @__ctrl15 = this.__BuildControltbdate();
             @__parser.AddParsedSubObject(@__ctrl15);
 
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
 
-            System.Web.UI.WebControls.Label @__ctrl16;
-            @__ctrl16 = this.__BuildControl__control55();
+            AjaxControlToolkit.CalendarExtender @__ctrl16;
+            @__ctrl16 = this.__BuildControltbdate_CalendarExtender();
             @__parser.AddParsedSubObject(@__ctrl16);
 
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        &nbsp&nbsp"));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
 
-            System.Web.UI.WebControls.TextBox @__ctrl17;
-            @__ctrl17 = this.__BuildControltbcdate();
+            System.Web.UI.WebControls.Label @__ctrl17;
+            @__ctrl17 = this.__BuildControl__control54();
             @__parser.AddParsedSubObject(@__ctrl17);
 
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
 
-            AjaxControlToolkit.CalendarExtender @__ctrl18;
-            @__ctrl18 = this.__BuildControltbcdate_CalendarExtender();
+            System.Web.UI.WebControls.Label @__ctrl18;
+            @__ctrl18 = this.__BuildControl__control55();
             @__parser.AddParsedSubObject(@__ctrl18);
-
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
-
-            System.Web.UI.WebControls.Label @__ctrl19;
-            @__ctrl19 = this.__BuildControl__control56();
-            @__parser.AddParsedSubObject(@__ctrl19);
 
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        &nbsp&nbsp"));
 
-            System.Web.UI.WebControls.TextBox @__ctrl20;
-            @__ctrl20 = this.__BuildControltbdatecopy();
+            System.Web.UI.WebControls.TextBox @__ctrl19;
+            @__ctrl19 = this.__BuildControltbcdate();
+            @__parser.AddParsedSubObject(@__ctrl19);
+
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
+
+            AjaxControlToolkit.CalendarExtender @__ctrl20;
+            @__ctrl20 = this.__BuildControltbcdate_CalendarExtender();
             @__parser.AddParsedSubObject(@__ctrl20);
 
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
 
             System.Web.UI.WebControls.Label @__ctrl21;
-            @__ctrl21 = this.__BuildControl__control57();
+            @__ctrl21 = this.__BuildControl__control56();
             @__parser.AddParsedSubObject(@__ctrl21);
 
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        &nbsp"));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        &nbsp&nbsp"));
 
             System.Web.UI.WebControls.TextBox @__ctrl22;
-            @__ctrl22 = this.__BuildControltbtdatecopy();
+            @__ctrl22 = this.__BuildControltbdatecopy();
             @__parser.AddParsedSubObject(@__ctrl22);
 
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
 
             System.Web.UI.WebControls.Label @__ctrl23;
-            @__ctrl23 = this.__BuildControl__control58();
+            @__ctrl23 = this.__BuildControl__control57();
             @__parser.AddParsedSubObject(@__ctrl23);
+
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        &nbsp"));
+
+            System.Web.UI.WebControls.TextBox @__ctrl24;
+            @__ctrl24 = this.__BuildControltbtdatecopy();
+            @__parser.AddParsedSubObject(@__ctrl24);
 
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
 
-            System.Web.UI.WebControls.Label @__ctrl24;
-            @__ctrl24 = this.__BuildControllblrank();
-            @__parser.AddParsedSubObject(@__ctrl24);
+            System.Web.UI.WebControls.Label @__ctrl25;
+            @__ctrl25 = this.__BuildControl__control58();
+            @__parser.AddParsedSubObject(@__ctrl25);
+
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
+
+            System.Web.UI.WebControls.Label @__ctrl26;
+            @__ctrl26 = this.__BuildControllblrank();
+            @__parser.AddParsedSubObject(@__ctrl26);
 
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </tr>\r\n                                    <tr>\r\n                                        "));
 
-            System.Web.UI.UpdatePanel @__ctrl25;
-            @__ctrl25 = this.__BuildControl__control59();
-            @__parser.AddParsedSubObject(@__ctrl25);
+            System.Web.UI.UpdatePanel @__ctrl27;
+            @__ctrl27 = this.__BuildControl__control59();
+            @__parser.AddParsedSubObject(@__ctrl27);
 
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </tr>\r\n                                </table>\r\n                            </center>\r\n                        "));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</div>"));
@@ -2642,89 +2654,119 @@ namespace ASP
         {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
 
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            <call:lblpurpose1/>\r\n            "));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
 
-            System.Web.UI.WebControls.DropDownList @__ctrl1;
-            @__ctrl1 = this.__BuildControlddlpurpose();
+            System.Web.UI.WebControls.Label @__ctrl1;
+            @__ctrl1 = this.__BuildControllblpurpose1();
             __parser.AddParsedSubObject(@__ctrl1);
 
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
 
-            System.Web.UI.WebControls.Button @__ctrl2;
-            @__ctrl2 = this.__BuildControlbtnaddtemplate();
+            System.Web.UI.WebControls.DropDownList @__ctrl2;
+            @__ctrl2 = this.__BuildControlddlpurpose();
             __parser.AddParsedSubObject(@__ctrl2);
 
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
 
             System.Web.UI.WebControls.Button @__ctrl3;
-            @__ctrl3 = this.__BuildControlbtndeletetemplate();
+            @__ctrl3 = this.__BuildControlbtnaddtemplate();
             __parser.AddParsedSubObject(@__ctrl3);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            <br />\r\n            "));
-
-            FarPoint.Web.Spread.FpSpread @__ctrl4;
-            @__ctrl4 = this.__BuildControlfpMsg();
-            __parser.AddParsedSubObject(@__ctrl4);
 
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
 
-            System.Web.UI.WebControls.Panel @__ctrl5;
-            @__ctrl5 = this.__BuildControltemplatepanel();
+            System.Web.UI.WebControls.Button @__ctrl4;
+            @__ctrl4 = this.__BuildControlbtndeletetemplate();
+            __parser.AddParsedSubObject(@__ctrl4);
+
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            <br />\r\n            "));
+
+            FarPoint.Web.Spread.FpSpread @__ctrl5;
+            @__ctrl5 = this.__BuildControlfpMsg();
             __parser.AddParsedSubObject(@__ctrl5);
 
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
 
             System.Web.UI.WebControls.Panel @__ctrl6;
-            @__ctrl6 = this.__BuildControlpurposepanel();
+            @__ctrl6 = this.__BuildControltemplatepanel();
             __parser.AddParsedSubObject(@__ctrl6);
 
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            <call:Div7/>\r\n            "));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
 
-            System.Web.UI.WebControls.TextBox @__ctrl7;
-            @__ctrl7 = this.__BuildControltxtexcelname();
+            System.Web.UI.WebControls.Panel @__ctrl7;
+            @__ctrl7 = this.__BuildControlpurposepanel();
             __parser.AddParsedSubObject(@__ctrl7);
 
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            <call:Divv1/>\r\n            "));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
 
-            System.Web.UI.WebControls.Label @__ctrl8;
-            @__ctrl8 = this.__BuildControlerrnote();
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl8;
+            @__ctrl8 = this.__BuildControlDiv7();
             __parser.AddParsedSubObject(@__ctrl8);
 
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            <br />\r\n            "));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
 
-            System.Web.UI.WebControls.Label @__ctrl9;
-            @__ctrl9 = this.__BuildControllblnorec();
+            System.Web.UI.WebControls.TextBox @__ctrl9;
+            @__ctrl9 = this.__BuildControltxtexcelname();
             __parser.AddParsedSubObject(@__ctrl9);
 
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
 
-            System.Web.UI.WebControls.Label @__ctrl10;
-            @__ctrl10 = this.__BuildControllblpages();
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl10;
+            @__ctrl10 = this.__BuildControlDivv1();
             __parser.AddParsedSubObject(@__ctrl10);
 
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
 
             System.Web.UI.WebControls.Label @__ctrl11;
-            @__ctrl11 = this.__BuildControllblvalidation1();
+            @__ctrl11 = this.__BuildControlerrnote();
             __parser.AddParsedSubObject(@__ctrl11);
+
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            <br />\r\n            "));
+
+            System.Web.UI.WebControls.Label @__ctrl12;
+            @__ctrl12 = this.__BuildControllblnorec();
+            __parser.AddParsedSubObject(@__ctrl12);
 
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
 
-            System.Web.UI.WebControls.Label @__ctrl12;
-            @__ctrl12 = this.__BuildControllblreel();
-            __parser.AddParsedSubObject(@__ctrl12);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            <call:FpSpread2/>\r\n            <br />\r\n            <call:FpSpread1/>\r\n            "));
-
-            System.Web.UI.UpdateProgress @__ctrl13;
-            @__ctrl13 = this.__BuildControlupgODDetails();
+            System.Web.UI.WebControls.Label @__ctrl13;
+            @__ctrl13 = this.__BuildControllblpages();
             __parser.AddParsedSubObject(@__ctrl13);
 
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
 
-            AjaxControlToolkit.ModalPopupExtender @__ctrl14;
-            @__ctrl14 = this.__BuildControlmPopExtODDetails();
+            System.Web.UI.WebControls.Label @__ctrl14;
+            @__ctrl14 = this.__BuildControllblvalidation1();
             __parser.AddParsedSubObject(@__ctrl14);
+
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
+
+            System.Web.UI.WebControls.Label @__ctrl15;
+            @__ctrl15 = this.__BuildControllblreel();
+            __parser.AddParsedSubObject(@__ctrl15);
+
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
+
+            FarPoint.Web.Spread.FpSpread @__ctrl16;
+            @__ctrl16 = this.__BuildControlFpSpread2();
+            __parser.AddParsedSubObject(@__ctrl16);
+
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            <br />\r\n            "));
+
+            FarPoint.Web.Spread.FpSpread @__ctrl17;
+            @__ctrl17 = this.__BuildControlFpSpread1();
+            __parser.AddParsedSubObject(@__ctrl17);
+
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
+
+            System.Web.UI.UpdateProgress @__ctrl18;
+            @__ctrl18 = this.__BuildControlupgODDetails();
+            __parser.AddParsedSubObject(@__ctrl18);
+
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
+
+            AjaxControlToolkit.ModalPopupExtender @__ctrl19;
+            @__ctrl19 = this.__BuildControlmPopExtODDetails();
+            __parser.AddParsedSubObject(@__ctrl19);
 
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
         }
