@@ -25,7 +25,10 @@ stubs/bin/SqlServer.exe: $(wildcard stubs/SqlServer/*.cs)
 	mkdir -p stubs/bin
 	$(MCS) -target:exe -r:System.Data.dll -r:Mono.Data.Sqlite.dll -out:$@ $^
 
+test: all
+	/usr/bin/python3 -m pytest -q tests
+
 clean:
 	rm -rf $(BIN) stubs/bin
 
-.PHONY: all clean
+.PHONY: all test clean

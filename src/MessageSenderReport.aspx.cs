@@ -1717,7 +1717,12 @@ public partial class MessageSenderReport : System.Web.UI.Page
     {
         try
         {
+            System.Net.Configuration.SmtpSection smtp = (System.Net.Configuration.SmtpSection)ConfigurationManager.GetSection("system.net/mailSettings/smtp");
+            SmtpClient client = new SmtpClient();
+            client.DeliveryMethod = smtp.DeliveryMethod;
+            client.PickupDirectoryLocation = smtp.SpecifiedPickupDirectory.PickupDirectoryLocation;
             MailMessage mail = new MailMessage();
+            mail.From = new MailAddress(smtp.From);
             mail.To.Add(email);
             mail.Subject = txtsub.Text.Trim();
             mail.Body = txtbody.Text;
@@ -1725,7 +1730,7 @@ public partial class MessageSenderReport : System.Web.UI.Page
             {
                 mail.Attachments.Add(new Attachment(new System.IO.MemoryStream(FileUpload2.FileBytes), FileUpload2.FileName));
             }
-            new SmtpClient().Send(mail);
+            client.Send(mail);
             return "Send";
         }
         catch (SmtpException)

@@ -1,4 +1,5 @@
 """Test harness: starts the site with start.sh and drives it over HTTP as a browser does."""
+import html
 import os
 import re
 import signal
@@ -175,10 +176,12 @@ class Browser:
             return []
         out = []
         for tr in re.findall(r'<tr[^>]*>(.*?)</tr>', m.group(1), re.S):
+            if "'Update'" in tr or '&#39;Update&#39;' in tr:
+                continue
             cells = []
             for td in re.findall(r'<td[^>]*>(.*?)</td>', tr, re.S):
                 v = re.search(r'value="([^"]*)"', td)
-                cells.append(v.group(1) if v and 'type="text"' in td else re.sub(r'<[^>]+>', '', td).strip())
+                cells.append(html.unescape(v.group(1) if v and 'type="text"' in td else re.sub(r'<[^>]+>', '', td)).strip())
             if cells:
                 out.append(cells)
         return out

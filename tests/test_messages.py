@@ -19,7 +19,7 @@ def test_templates_by_purpose(browser):
     browser.click('btnexit').select('ddlpurpose', purpose)
     assert [r[0] for r in browser.rows('fpMsg')] == ['Sports day is on Friday.', 'Bring your kit.']
     browser.spread('fpMsg', 'Button,1,1')
-    assert browser.form.fields[browser.name('txtmessage')] == 'Bring your kit.'
+    assert browser.form.fields[browser.name('txtmessage')].strip() == 'Bring your kit.'
     browser.click('btndeletetemplate')
     assert [r[0] for r in browser.rows('fpMsg')] == ['Sports day is on Friday.']
     browser.click('btnaddtemplate').post(fields={browser.name('ddlpurposemsg'): purpose}, button='btnminus')

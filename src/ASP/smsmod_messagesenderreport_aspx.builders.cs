@@ -66,7 +66,9 @@ namespace ASP
             @__w.Write(lblvalidation1.ClientID);
             @__w.Write("\').innerText = \"\";\r\n                document.getElementById(\'");
             @__w.Write(lblreel.ClientID);
-            @__w.Write("\').innerText = \"\";\r\n\r\n            }\r\n\r\n        }\r\n    </script>\r\n");
+            @__w.Write("\').innerText = \"\";\r\n\r\n            }\r\n\r\n        }\r\n        function value(lnk) {\r\n            document.getElementById(\'");
+            @__w.Write(FileUpload1.ClientID);
+            @__w.Write("\').click();\r\n        }\r\n    </script>\r\n");
         }
 
         private System.Web.UI.ScriptManager __BuildControlScriptManager1()
