@@ -1196,6 +1196,17 @@ public partial class MessageSenderReport : System.Web.UI.Page
         sql = sql + " and " + column + " in (" + names + ")";
         return true;
     }
+    /// <summary>
+    /// Adds the rank chosen in ddlrank, while it is shown, to the audience query.
+    /// </summary>
+    private void addrankfilter(ref string sql, string column)
+    {
+        if (ddlrank.Visible == true && ddlrank.SelectedValue != "")
+        {
+            sql = sql + " and " + column + "=@rank";
+            cmd.Parameters.AddWithValue("@rank", ddlrank.SelectedValue);
+        }
+    }
     #endregion Select All helpers
 
     #region Student filter events
@@ -1299,11 +1310,7 @@ public partial class MessageSenderReport : System.Web.UI.Page
         {
             addfilter(ref sql, "r.Stud_Rank", chklsrank, "rank");
         }
-        if (ddlrank.Visible == true && ddlrank.SelectedValue != "")
-        {
-            sql = sql + " and r.Stud_Rank=@rank";
-            cmd.Parameters.AddWithValue("@rank", ddlrank.SelectedValue);
-        }
+        addrankfilter(ref sql, "r.Stud_Rank");
         cmd.CommandText = sql + " order by r.Roll_No";
         loadaudience(filldataset(cmd), "Roll No");
         loadhistory();
@@ -1332,11 +1339,7 @@ public partial class MessageSenderReport : System.Web.UI.Page
         }
         addfilter(ref sql, "stftype", chklststafftype, "stafftype");
         addfilter(ref sql, "desig_name", chklstdesignation, "desig");
-        if (ddlrank.Visible == true && ddlrank.SelectedValue != "")
-        {
-            sql = sql + " and staff_rank=@rank";
-            cmd.Parameters.AddWithValue("@rank", ddlrank.SelectedValue);
-        }
+        addrankfilter(ref sql, "staff_rank");
         cmd.CommandText = sql + " order by staff_name";
         loadaudience(filldataset(cmd), "Staff Code");
         loadhistory();
