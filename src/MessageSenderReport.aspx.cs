@@ -1058,7 +1058,7 @@ public partial class MessageSenderReport : System.Web.UI.Page
     {
         string sql = "select distinct dp.Dept_Code,dp.Dept_Name from staffmaster s,Department dp where s.dept_code=dp.Dept_Code and s.college_code=@collegecode and s.resign=0 order by dp.Dept_Name";
         bindlist(chklstbranch, collegecommand(sql), "Dept_Name", "Dept_Code");
-        bindlist(CheckBoxList1, collegecommand(sql), "Dept_Name", "Dept_Code");
+        copyitems(chklstbranch, CheckBoxList1);
         if (CheckBox1.Checked == true)
         {
             selectall(CheckBox1, CheckBoxList1, TextBox1);
@@ -1077,11 +1077,18 @@ public partial class MessageSenderReport : System.Web.UI.Page
     private void bindrank(SqlCommand command, string field)
     {
         bindlist(chklsrank, command, field, field);
-        ddlrank.Items.Clear();
-        ddlrank.Items.Add(new ListItem("All", ""));
-        for (int i = 0; i < chklsrank.Items.Count; i++)
+        copyitems(chklsrank, ddlrank);
+        ddlrank.Items.Insert(0, new ListItem("All", ""));
+    }
+    /// <summary>
+    /// Fills target with the items of a list already bound, so one query serves both.
+    /// </summary>
+    private void copyitems(ListControl source, ListControl target)
+    {
+        target.Items.Clear();
+        for (int i = 0; i < source.Items.Count; i++)
         {
-            ddlrank.Items.Add(new ListItem(chklsrank.Items[i].Text, chklsrank.Items[i].Value));
+            target.Items.Add(new ListItem(source.Items[i].Text, source.Items[i].Value));
         }
     }
     public void loadsection()
@@ -1096,11 +1103,7 @@ public partial class MessageSenderReport : System.Web.UI.Page
     {
         bindlist(ddlpurpose, collegecommand("select purpose_id,purpose from smspurpose where college_code=@collegecode order by purpose"), "purpose", "purpose_id");
         ddlpurpose.Items.Insert(0, new ListItem("Select", "0"));
-        ddlpurposemsg.Items.Clear();
-        for (int i = 0; i < ddlpurpose.Items.Count; i++)
-        {
-            ddlpurposemsg.Items.Add(new ListItem(ddlpurpose.Items[i].Text, ddlpurpose.Items[i].Value));
-        }
+        copyitems(ddlpurpose, ddlpurposemsg);
     }
     /// <summary>
     /// Shows the credits still available and those used for the session college.
@@ -1129,8 +1132,8 @@ public partial class MessageSenderReport : System.Web.UI.Page
         }
         string sql = "select distinct Current_Semester from registration where college_code=@collegecode and cc=0 and DelFlag=0 order by Current_Semester";
         bindlist(chklstcursem, collegecommand(sql), "Current_Semester", "Current_Semester");
-        bindlist(chklsconsem, collegecommand(sql), "Current_Semester", "Current_Semester");
-        bindlist(chklistsem, collegecommand(sql), "Current_Semester", "Current_Semester");
+        copyitems(chklstcursem, chklsconsem);
+        copyitems(chklstcursem, chklistsem);
     }
     public void loadsmsgroup()
     {
