@@ -51,10 +51,9 @@ public partial class MessageSenderReport : System.Web.UI.Page
             // branch lists and the type list are populated on the first load, without a postback.
             rdbtnstudent_CheckedChanged(sender, e);
             Button2.Visible = false;
-            // checkbox() returns nothing, so the click is not cancelled. The client-side
-            // visibility changes happen first, and then the AutoPostBack runs
-            // rdbtnsmsGroup_CheckedChanged.
-            chksmsgroup.Attributes.Add("onclick", "return checkbox(this)");
+            // The client-side visibility changes happen first, and then the AutoPostBack runs
+            // rdbtnsmsGroup_CheckedChanged, even when checkbox() meets a control that is not rendered.
+            chksmsgroup.Attributes.Add("onclick", "try { checkbox(this); } catch (e) { }");
 
             // Staff ranks are loaded first, then student ranks, each through its own helper.
             rank();
