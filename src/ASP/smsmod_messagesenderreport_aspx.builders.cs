@@ -1813,7 +1813,24 @@ namespace ASP
             @__ctrl.TemplateControl = this;
             @__ctrl.ID = "UpdatePanel1";
             @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(this.__BuildControl__control67);
+            this.__BuildControl__control87(@__ctrl.Triggers);
             @__ctrl.ID = "UpdatePanel1";
+            return @__ctrl;
+        }
+
+        private void __BuildControl__control87(System.Web.UI.UpdatePanelTriggerCollection @__ctrl)
+        {
+            System.Web.UI.PostBackTrigger @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control88();
+            @__ctrl.Add(@__ctrl1);
+        }
+
+        private System.Web.UI.PostBackTrigger __BuildControl__control88()
+        {
+            System.Web.UI.PostBackTrigger @__ctrl;
+
+            @__ctrl = new System.Web.UI.PostBackTrigger();
+            @__ctrl.ControlID = "ddltype";
             return @__ctrl;
         }
 
@@ -2782,7 +2799,37 @@ namespace ASP
             @__ctrl.TemplateControl = this;
             @__ctrl.ID = "UpdatePanel8";
             @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(this.__BuildControl__control77);
+            this.__BuildControl__control89(@__ctrl.Triggers);
             @__ctrl.ID = "UpdatePanel8";
+            return @__ctrl;
+        }
+
+        private void __BuildControl__control89(System.Web.UI.UpdatePanelTriggerCollection @__ctrl)
+        {
+            System.Web.UI.PostBackTrigger @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control90();
+            @__ctrl.Add(@__ctrl1);
+
+            System.Web.UI.PostBackTrigger @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control91();
+            @__ctrl.Add(@__ctrl2);
+        }
+
+        private System.Web.UI.PostBackTrigger __BuildControl__control90()
+        {
+            System.Web.UI.PostBackTrigger @__ctrl;
+
+            @__ctrl = new System.Web.UI.PostBackTrigger();
+            @__ctrl.ControlID = "btnxl";
+            return @__ctrl;
+        }
+
+        private System.Web.UI.PostBackTrigger __BuildControl__control91()
+        {
+            System.Web.UI.PostBackTrigger @__ctrl;
+
+            @__ctrl = new System.Web.UI.PostBackTrigger();
+            @__ctrl.ControlID = "FpSpread2";
             return @__ctrl;
         }
 
