@@ -93,7 +93,7 @@ namespace AjaxControlToolkit
     }
 
     /// <summary>Shows the popup control under (or beside) the target when the target is clicked;
-    /// a click elsewhere hides it again.</summary>
+    /// a click elsewhere hides it again. Without a rendered target the popup stays hidden.</summary>
     public class PopupControlExtender : TargetedExtender
     {
         public string PopupControlID
@@ -111,7 +111,9 @@ namespace AjaxControlToolkit
         protected override string BuildScript()
         {
             string target = RenderedClientID(TargetControlID), popup = RenderedClientID(PopupControlID);
-            if (target == null || popup == null || target == popup) return null;
+            if (popup == null || target == popup) return null;
+            // No click can open a popup whose target is not rendered, so it stays closed.
+            if (target == null) return WhenReady("var p=document.getElementById('" + Js(popup) + "');if(p)p.style.display='none';");
             return WhenReady(
                 "var t=document.getElementById('" + Js(target) + "'),p=document.getElementById('" + Js(popup) + "');" +
                 "if(!t||!p||t['_popup_'+p.id])return;t['_popup_'+p.id]=1;" +
