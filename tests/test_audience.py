@@ -1,4 +1,4 @@
-"""Jobs 3 to 7 and 13: the audience list for students, staff, groups, ranks, semesters; student details."""
+"""Jobs 3, 4, 6 and 7: the audience list for students, staff, ranks and semesters (groups and details: test_browser)."""
 
 
 def names(browser):
@@ -47,13 +47,6 @@ def test_staff_lists_departments_types_designations_and_staff(browser):
     assert 'Please select the department' in browser.html
 
 
-def test_group_lists_its_members(browser):
-    browser.check('chksmsgroup')
-    assert browser.form.options[browser.name('ddlsmsgroup')] == ['2', '1']
-    browser.post(fields={browser.name('ddlsmsgroup'): '1'}, button='Button2')
-    assert names(browser) == ['Parent One', 'Parent Two']
-
-
 def test_rank_narrows_the_list(browser):
     students(browser, 'B.Sc').post(fields={browser.name('txtrankfrom'): '2', browser.name('txtrankto'): '4'}, button='btngo')
     assert names(browser) == ['Dinesh M', 'Bala K', 'Chitra S']
@@ -72,11 +65,3 @@ def test_year_and_semester_lists(browser):
     assert browser.ticked('chklstcursem') == browser.items('chklstcursem') == ['1', '3', '5', '7']
     students(browser, 'B.Sc').check('Chksemsel', False).tick('chklstcursem', '3').click('btngo')
     assert names(browser) == ['Dinesh M']
-
-
-def test_a_click_on_a_student_shows_the_details_and_close_hides_them(browser):
-    students(browser, 'M.Sc').click('btngo')
-    browser.spread('FpSpread2', 'CellClick,0,2')
-    assert 'popstud' in browser.html and 'Farah N' in browser.html and 'Computer Science' in browser.html
-    browser.post(fields={browser.name('imgcolumn') + '.x': '1', browser.name('imgcolumn') + '.y': '1'})
-    assert 'popstud' not in browser.html

@@ -1,4 +1,4 @@
-"""Jobs 8 to 12: templates, sending, history, voice files and delete, Excel export."""
+"""Jobs 8 to 11: templates, sending, history, voice files and delete (Excel export: test_browser)."""
 import email
 import glob
 import json
@@ -119,14 +119,3 @@ def test_voice_files_upload_update_and_delete(browser):
     assert 'Please select the voice file to delete' in browser.html
     browser.post(fields={'%s$r%dc0' % (spread, row): 'on'}, button='btndelete')
     assert not os.path.exists(path) and db("select count(*) from voicefile where file_name='welcome.wav'") == [(0,)]
-
-
-def test_export_excel_downloads_the_listed_rows(browser):
-    listed(browser)
-    data = dict(browser.form.fields)
-    data[browser.name('txtexcelname')] = 'bsc2025'
-    data[browser.name('btnxl')] = 'x'
-    r = browser.http.post(browser.url, data=data)
-    assert r.headers['Content-Type'].startswith('application/vnd.ms-excel')
-    assert 'bsc2025.xls' in r.headers['Content-Disposition']
-    assert '<td>Anitha R</td>' in r.text and '<td>Chitra S</td>' in r.text and 'Select' not in r.text
