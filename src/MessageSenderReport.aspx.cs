@@ -271,7 +271,7 @@ public partial class MessageSenderReport : System.Web.UI.Page
                                     // Batch years come from registrations that match the filters
                                     // written here: cc=0, DelFlag=0 and exam_flag not 'debar'.
                                     // Years are listed newest first.
-                                    cmd = new SqlCommand("select distinct(batch_year) from registration where cc=0 and DelFlag=0 and exam_flag<>'debar' and degree_code in(select distinct Degree_Code from Degree d,Course c,Department dp where c.Course_Id=d.Course_Id and dp.Dept_Code=d.Dept_Code and c.Course_Id=@courseid  and d.college_code=@collegecode and DATEDIFF(d, leave_date, @date) <= 0 or leave_date='' or leave_date is null) and college_code =@collegecode order by batch_year desc", con);
+                                    cmd = new SqlCommand("select distinct(batch_year) from registration where cc=0 and DelFlag=0 and exam_flag<>'debar' and degree_code in(select distinct Degree_Code from Degree d,Course c,Department dp where c.Course_Id=d.Course_Id and dp.Dept_Code=d.Dept_Code and c.Course_Id=@courseid  and d.college_code=@collegecode and (DATEDIFF(d, leave_date, @date) <= 0 or leave_date='' or leave_date is null)) and college_code =@collegecode order by batch_year desc", con);
                                     cmd.Parameters.AddWithValue("@courseid", strvalue);
                                     cmd.Parameters.AddWithValue("@collegecode", Convert.ToString(Session["collegecode"]));
                                     cmd.Parameters.AddWithValue("@date", date ?? "");
@@ -315,7 +315,7 @@ public partial class MessageSenderReport : System.Web.UI.Page
                         for (int rowdc = 0; rowdc < dtcourse.Rows.Count; rowdc++)
                         {
                             strvalue = dtcourse.Rows[rowdc]["Course_Id"].ToString();
-                            cmd = new SqlCommand("select distinct(batch_year) from registration where cc=0 and DelFlag=0 and exam_flag<>'debar' and degree_code in(select distinct Degree_Code from Degree d,Course c,Department dp where c.Course_Id=d.Course_Id and dp.Dept_Code=d.Dept_Code and c.Course_Id=@courseid  and d.college_code=@collegecode and DATEDIFF(d, leave_date, @date) <= 0 or leave_date='' or leave_date is null) and college_code =@collegecode order by batch_year desc", con);
+                            cmd = new SqlCommand("select distinct(batch_year) from registration where cc=0 and DelFlag=0 and exam_flag<>'debar' and degree_code in(select distinct Degree_Code from Degree d,Course c,Department dp where c.Course_Id=d.Course_Id and dp.Dept_Code=d.Dept_Code and c.Course_Id=@courseid  and d.college_code=@collegecode and (DATEDIFF(d, leave_date, @date) <= 0 or leave_date='' or leave_date is null)) and college_code =@collegecode order by batch_year desc", con);
                             cmd.Parameters.AddWithValue("@courseid", strvalue);
                             cmd.Parameters.AddWithValue("@collegecode", Convert.ToString(Session["collegecode"]));
                             cmd.Parameters.AddWithValue("@date", date ?? "");
@@ -436,8 +436,8 @@ public partial class MessageSenderReport : System.Web.UI.Page
                         string strdegree = "";
                         if (ds.Tables[0].Rows.Count > 0)
                         {
-                            // Only the DEGREE_CODE of the last returned row is kept for the
-                            // lookups that follow.
+                            // strdegree only tells whether the branch has a degree; the lookup
+                            // below lists every degree of the branch.
                             for (int row = 0; row < ds.Tables[0].Rows.Count; row++)
                             {
                                 strdegree = ds.Tables[0].Rows[row]["DEGREE_CODE"].ToString();
@@ -446,9 +446,9 @@ public partial class MessageSenderReport : System.Web.UI.Page
                         }
                         if (strdegree.Trim() != "")
                         {
-                            cmd = new SqlCommand("select c.Course_Id,c.Course_Name,DEGREE_CODE,d.Dept_Code,d.Dept_Name from Degree dg,Course c,Department d where c.Course_Id=dg.Course_Id and dg.Dept_Code=d.Dept_Code and dg.college_code=@collegecode and dg.Degree_Code=@degreecode", con);
-                            cmd.Parameters.AddWithValue("@collegecode", ddlcollege.SelectedValue);
-                            cmd.Parameters.AddWithValue("@degreecode", strdegree);
+                            cmd = new SqlCommand("select c.Course_Id,c.Course_Name,DEGREE_CODE,d.Dept_Code,d.Dept_Name from Degree dg,Course c,Department d where c.Course_Id=dg.Course_Id and dg.Dept_Code=d.Dept_Code and dg.college_code=@collegecode and dg.Dept_Code=@deptcode", con);
+                            cmd.Parameters.AddWithValue("@collegecode", ddlcollege.Visible == true ? ddlcollege.SelectedValue : Convert.ToString(Session["collegecode"]));
+                            cmd.Parameters.AddWithValue("@deptcode", chklstbranch.Items[i].Value);
                             con.Close();
                             da = new SqlDataAdapter(cmd);
                             ds = new DataSet();
@@ -460,7 +460,7 @@ public partial class MessageSenderReport : System.Web.UI.Page
                                     strvalue = ds.Tables[0].Rows[row1]["Course_Id"].ToString();
                                     if (!hat.ContainsValue(strvalue))
                                     {
-                                        tbdeg.Text = ds.Tables[0].Rows[row1]["Course_Name"].ToString();
+                                        tbdeg.Text = tbdeg.Text == "" ? ds.Tables[0].Rows[row1]["Course_Name"].ToString() : tbdeg.Text + "," + ds.Tables[0].Rows[row1]["Course_Name"].ToString();
                                         strvalue = ds.Tables[0].Rows[row1]["Course_Id"].ToString();
                                         hat.Add(hat.Count, strvalue);
                                     }
@@ -468,20 +468,20 @@ public partial class MessageSenderReport : System.Web.UI.Page
                             }
 
                             cmd = new SqlCommand("select distinct c.Course_Name,c.Course_Id from Degree d,Course c where c.Course_Id=d.Course_Id and d.college_code=@collegecode", con);
-                            cmd.Parameters.AddWithValue("@collegecode", ddlcollege.SelectedValue);
+                            cmd.Parameters.AddWithValue("@collegecode", ddlcollege.Visible == true ? ddlcollege.SelectedValue : Convert.ToString(Session["collegecode"]));
                             con.Close();
                             da = new SqlDataAdapter(cmd);
                             ds = new DataSet();
                             da.Fill(ds);
                             if (ds.Tables[0].Rows.Count > 0)
                             {
-                                // Chkdeg is rebound to every course of the selected college. After
-                                // that, only the courses collected in hat are ticked again.
+                                // Chkdeg is rebound to every course of the college. After that, only
+                                // the courses collected in hat are ticked again.
                                 Chkdeg.DataSource = ds;
                                 Chkdeg.DataTextField = "Course_Name";
                                 Chkdeg.DataValueField = "Course_Id";
                                 Chkdeg.DataBind();
-                                Chkdeg.SelectedIndex = 0;
+                                Chkdeg.SelectedIndex = -1;
 
                                 for (int rd = 0; rd < Chkdeg.Items.Count; rd++)
                                 {
@@ -511,7 +511,7 @@ public partial class MessageSenderReport : System.Web.UI.Page
                             // This batch query is filtered by college and leave date but not by
                             // course. It fills Chkbat at most once per branch, because bool_btyear
                             // is set after the first successful fill.
-                            cmd = new SqlCommand("select distinct(batch_year) from registration where cc=0 and DelFlag=0 and exam_flag<>'debar' and degree_code in(select distinct Degree_Code from Degree d,Course c,Department dp where c.Course_Id=d.Course_Id and dp.Dept_Code=d.Dept_Code   and d.college_code=@collegecode and DATEDIFF(d, leave_date, @date) <= 0 or leave_date='' or leave_date is null) and college_code =@collegecode order by batch_year desc", con);
+                            cmd = new SqlCommand("select distinct(batch_year) from registration where cc=0 and DelFlag=0 and exam_flag<>'debar' and degree_code in(select distinct Degree_Code from Degree d,Course c,Department dp where c.Course_Id=d.Course_Id and dp.Dept_Code=d.Dept_Code   and d.college_code=@collegecode and (DATEDIFF(d, leave_date, @date) <= 0 or leave_date='' or leave_date is null)) and college_code =@collegecode order by batch_year desc", con);
                             cmd.Parameters.AddWithValue("@collegecode", Convert.ToString(Session["collegecode"]));
                             cmd.Parameters.AddWithValue("@date", date ?? "");
                             con.Close();
@@ -558,9 +558,9 @@ public partial class MessageSenderReport : System.Web.UI.Page
     public string dateformate()
     {
         string fromdate;
-        string[] splitdate = System.DateTime.Now.ToLongDateString().Split(',');
+        string[] splitdate = System.DateTime.Now.ToString("dddd, d MMMM yyyy", CultureInfo.InvariantCulture).Split(',');
         string[] split = splitdate[1].Split(' ');
-        string[] tempDate = System.DateTime.Now.ToString().Split(' ');
+        string[] tempDate = System.DateTime.Now.ToString("d/MM/yyyy h:mm:ss tt", CultureInfo.InvariantCulture).Split(' ');
         string[] Mintemp = tempDate[1].Split(':');
         string time = tempDate[2];
         DateTime dt = new DateTime();

@@ -1,7 +1,11 @@
 """Jobs 1 and 2: the page opens with the lists from the database; the student filters narrow each other."""
+import os
+import re
+import time
+
 import requests
 
-from conftest import Browser, db
+from conftest import TOP, Browser, db
 
 TREE = ['ScriptManager1', 'id11', 'rdbtnstudent', 'rdbtnstaff',
         'chksmsgroup', 'udtsmsgroup', 'Txtdate', 'studentpanel', 'tbbat', 'Chkbat', 'tbdeg', 'Chkdeg', 'txtbranch',
@@ -32,10 +36,20 @@ def test_open_lists_only_the_signed_in_college(site):
     other = Browser(site, collegecode='14')
     assert other.items('Chkdeg') == ['B.E'] and other.items('Chkbat') == ['2025']
     assert other.items('chklstbranch') == ['Mechanical'] and other.items('chklstsection') == ['A']
+    db("delete from collinfo where college_code='14'")   # the hidden college list lacks it
+    try:
+        other = Browser(site, collegecode='14').tick('chklstbranch', 'Mechanical')
+    finally:
+        db("insert into collinfo values ('14', 'Sample College of Engineering')")
+    assert other.items('Chkdeg') == other.ticked('Chkdeg') == ['B.E']
 
 
 def test_a_degree_lists_the_batches_of_students_still_studying(browser):
-    browser.tick('Chkdeg', 'M.Sc')
+    db("insert into registration values ('Z1', '21CO01', 'Zara', 2021, '103', '13', 'A', 'Hindu', '9', 'z@x', 7, 9, 0, 0, 0, 'OK', null)")
+    try:
+        browser.tick('Chkdeg', 'M.Sc')                   # a B.Com student with no leave date is not M.Sc's
+    finally:
+        db("delete from registration where App_No='Z1'")
     assert browser.items('Chkbat') == ['2023']
     assert browser.form.fields[browser.name('tbdeg')] == 'M.Sc'
     browser.tick('Chkdeg', 'B.Com')
@@ -46,6 +60,32 @@ def test_a_branch_ticks_its_degrees(browser):
     browser.tick('chklstbranch', 'Mathematics')
     assert browser.ticked('Chkdeg') == ['B.Sc']
     assert browser.items('Chkbat') == ['2025', '2024', '2023']   # 2022 has left
+    browser.tick('chklstbranch', 'Mathematics', False).tick('chklstbranch', 'Commerce')
+    assert browser.ticked('Chkdeg') == ['B.Com']
+    browser.tick('chklstbranch', 'Computer Science')            # B.Sc and M.Sc both have it
+    assert browser.ticked('Chkdeg') == ['B.Sc', 'B.Com', 'M.Sc']
+
+
+def test_a_degree_lists_its_batches_in_any_culture(site):
+    config = os.path.join(TOP, 'site', 'web.config')
+    text = open(config).read()
+
+    def restart(culture):
+        signed_in = Browser(site)
+        with open(config, 'w') as f:
+            f.write(re.sub(r'culture="[^"]*" uiCulture="[^"]*"', 'culture="%s" uiCulture="%s"' % (culture, culture), text))
+        for _ in range(120):                                # the restarted application has lost the session
+            try:
+                if 'NullReferenceException' in signed_in.http.get(signed_in.url, timeout=60).text:
+                    return Browser(site)
+            except requests.RequestException:
+                pass
+            time.sleep(0.5)
+        raise AssertionError('the site did not restart')
+    try:
+        assert restart('fr-FR').tick('Chkdeg', 'M.Sc').items('Chkbat') == ['2023']
+    finally:
+        restart('en-AU')
 
 
 def test_select_all_boxes(browser):
