@@ -1,765 +1,543 @@
-using System;
-using System.Web.UI;
-
-namespace ASP
-{
-    public partial class smsmod_messagesenderreport_aspx : MessageSenderReport, System.Web.IHttpHandler
-    {
-        #region Initialization
-
-        /// <summary>
-        /// Caption shown in the studentpanel row, in the cell just left of UpdatePanel6.
-        /// </summary>
-        private System.Web.UI.WebControls.Label __BuildControllblsection()
-        {
-            System.Web.UI.WebControls.Label @__ctrl;
-
-            @__ctrl = new System.Web.UI.WebControls.Label();
-            // The field is assigned before any property is set, so the page member and the control
-            // being configured are one instance from here on.
-            this.lblsection = @__ctrl;
-            // The skin is applied first. Every property set after this line overrides the skin's
-            // value for that property.
+namespace ASP {
+    using System;
+    using System.Web;
+    using System.Web.Caching;
+    using System.Web.Profile;
+    using System.Web.Security;
+    using System.Web.SessionState;
+    using System.Web.UI;
+    using System.Web.UI.HtmlControls;
+    using System.Web.UI.WebControls;
+    using System.Web.UI.WebControls.WebParts;
+    using AjaxControlToolkit;
+    using FarPoint.Web.Spread;
+    
+    
+    public partial class smsmod_messagesenderreport_aspx : global::MessageSenderReport, System.Web.IHttpHandler {
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.LinkButton __BuildControllnk_upload() {
+            System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.LinkButton();
+            // The page field is assigned at once, before any property is set, so page code and
+            // later builder steps all point to this same instance.
+            this.lnk_upload = @__ctrl;
+            // The skin is applied before the explicit property values, so the values set below
+            // take priority over the skin.
             @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "lblsection";
-            @__ctrl.Text = "Section";
+            @__ctrl.ID = "lnk_upload";
             @__ctrl.Font.Bold = true;
-            ((IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "display: inline-block;\r\n                                            color: Black; font-family: Book Antiqua; font-size: medium; font-weight: bold;");
-            @__ctrl.ForeColor = System.Drawing.Color.Black;
             @__ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            // FontUnit.Parse("Medium") yields the named size Medium, not a point or pixel value.
-            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Parse("Medium");
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.ForeColor = System.Drawing.Color.Blue;
+            @__ctrl.Text = "Upload Voice file";
+            // A control that is not visible sends no markup, so the client script cannot find this
+            // link until the server sets Visible to true.
+            @__ctrl.Visible = false;
+            // The click runs the client function value with the link element, then returns false,
+            // so the link never posts back. Any server work for the upload has to start from that
+            // script.
+            @__ctrl.OnClientClick = "value(this);return false";
             return @__ctrl;
         }
-
-        private System.Web.UI.WebControls.TextBox __BuildControltxtsection()
-        {
-            System.Web.UI.WebControls.TextBox @__ctrl;
-
-            @__ctrl = new System.Web.UI.WebControls.TextBox();
-            this.txtsection = @__ctrl;
-            @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "txtsection";
-            // Unit(20D, UnitType.Pixel) renders as "20px". The width below renders as "100px".
-            @__ctrl.Height = new System.Web.UI.WebControls.Unit(20D, System.Web.UI.WebControls.UnitType.Pixel);
-            // A read-only TextBox ignores the value posted from the browser, so text changed on
-            // the client never reaches the server. The "---Select---" caption has to be replaced
-            // from server code, and the new text survives postbacks through view state.
-            @__ctrl.ReadOnly = true;
-            @__ctrl.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.CssClass = "Dropdown_Txt_Box";
-            ((IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-size: medium; font-weight: bold; height: 20px;\r\n                                                    font-family: \'Book Antiqua\';");
-            @__ctrl.Font.Bold = true;
-            @__ctrl.Font.Names = new string[] {
-                    "Book Antiqua"};
-            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Parse("Medium");
-            @__ctrl.Text = "---Select---";
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private FarPoint.Web.Spread.Background __BuildControl__control82() {
+            FarPoint.Web.Spread.Background @__ctrl;
+            @__ctrl = new FarPoint.Web.Spread.Background();
+            // The SPREADCLIENTPATH prefix is left for Spread to resolve to its client resource
+            // folder at render time.
+            @__ctrl.BackgroundImageUrl = "SPREADCLIENTPATH:/img/cbbg.gif";
             return @__ctrl;
         }
-
-        private System.Web.UI.WebControls.CheckBox __BuildControlchksection()
-        {
-            System.Web.UI.WebControls.CheckBox @__ctrl;
-
-            @__ctrl = new System.Web.UI.WebControls.CheckBox();
-            this.chksection = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "chksection";
-            @__ctrl.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.Font.Bold = true;
-            @__ctrl.Font.Names = new string[] {
-                    "Book Antiqua"};
-            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Parse("Medium");
-            @__ctrl.Text = "Select All";
-            // Every toggle posts back at once. The box sits inside UpdatePanel6's template, and an
-            // UpdatePanel treats its child controls as triggers by default, so this is a partial
-            // postback that refreshes that panel.
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control81(FarPoint.Web.Spread.CommandBarInfo __ctrl) {
+            __ctrl.BackColor = System.Drawing.SystemColors.Control;
+            __ctrl.ButtonType = FarPoint.Web.Spread.ButtonType.PushButton;
+            FarPoint.Web.Spread.Background __ctrl1 = this.__BuildControl__control82();
+            __ctrl.Background = __ctrl1;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control83(FarPoint.Web.Spread.PagerInfo __ctrl) {
+            __ctrl.Font.Bold = false;
+            __ctrl.Font.Italic = false;
+            __ctrl.Font.Overline = false;
+            __ctrl.Font.Strikeout = false;
+            __ctrl.Font.Underline = false;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control84(FarPoint.Web.Spread.HierBarInfo __ctrl) {
+            __ctrl.Font.Bold = false;
+            __ctrl.Font.Italic = false;
+            __ctrl.Font.Overline = false;
+            __ctrl.Font.Strikeout = false;
+            __ctrl.Font.Underline = false;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private FarPoint.Web.Spread.SheetView __BuildControl__control86() {
+            FarPoint.Web.Spread.SheetView @__ctrl;
+            @__ctrl = new FarPoint.Web.Spread.SheetView();
+            // The sheet is added under the name Sheet1. Code that looks up the sheet by name
+            // depends on this value.
+            @__ctrl.SheetName = "Sheet1";
+            // Two columns are kept for the edit template.
+            @__ctrl.EditTemplateColumnCount = 2;
+            // Because AutoPostBack is on, changes in the sheet post back at once and do not wait
+            // for a separate button press.
             @__ctrl.AutoPostBack = true;
-            // CheckedChanged is raised only when the posted state differs from the previous one.
-            // Setting Checked from server code does not raise it.
-            @__ctrl.CheckedChanged += new System.EventHandler(this.chksection_CheckedChanged);
+            @__ctrl.SelectionForeColor = System.Drawing.Color.White;
             return @__ctrl;
         }
-
-        private System.Web.UI.WebControls.CheckBoxList __BuildControlchklstsection()
-        {
-            System.Web.UI.WebControls.CheckBoxList @__ctrl;
-
-            @__ctrl = new System.Web.UI.WebControls.CheckBoxList();
-            this.chklstsection = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "chklstsection";
-            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Parse("Medium");
-            // Each tick or untick posts back and raises SelectedIndexChanged. This lets the Select
-            // All box and the text box summary be brought in line after every change, not only
-            // when Go is pressed.
-            @__ctrl.AutoPostBack = true;
-            ((IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-family: \'Book Antiqua\'");
-            @__ctrl.Font.Bold = true;
-            @__ctrl.Font.Names = new string[] {
-                    "Book Antiqua"};
-            @__ctrl.SelectedIndexChanged += new System.EventHandler(this.chklstsection_SelectedIndexChanged);
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control85(FarPoint.Web.Spread.SheetViewCollection __ctrl) {
+            FarPoint.Web.Spread.SheetView __ctrl1 = this.__BuildControl__control86();
+            __ctrl.Add(__ctrl1);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private FarPoint.Web.Spread.FpSpread __BuildControlFpspreadvoice() {
+            FarPoint.Web.Spread.FpSpread @__ctrl;
+            @__ctrl = new FarPoint.Web.Spread.FpSpread();
+            this.Fpspreadvoice = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "Fpspreadvoice";
+            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).BorderColor = System.Drawing.Color.Black;
+            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).BorderStyle = System.Web.UI.WebControls.BorderStyle.Solid;
+            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).BorderWidth = new System.Web.UI.WebControls.Unit(1, System.Web.UI.WebControls.UnitType.Pixel);
+            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).Height = new System.Web.UI.WebControls.Unit(250, System.Web.UI.WebControls.UnitType.Pixel);
+            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).Width = new System.Web.UI.WebControls.Unit(1000, System.Web.UI.WebControls.UnitType.Pixel);
+            // Header selection is off, so clicking a header does not select the whole row or
+            // column.
+            @__ctrl.ShowHeaderSelection = false;
+            // The command bar, pager, hierarchy bar and sheets are set up on the objects the
+            // spread already owns. They are not replaced.
+            this.__BuildControl__control81(@__ctrl.CommandBar);
+            this.__BuildControl__control83(@__ctrl.Pager);
+            this.__BuildControl__control84(@__ctrl.HierBar);
+            this.__BuildControl__control85(@__ctrl.Sheets);
+            // Row updates in the grid go to Fpspreadvoice_Updatecommand. The handler is attached
+            // after the sheets are added, so it covers the sheet built below.
+            @__ctrl.UpdateCommand += new FarPoint.Web.Spread.SpreadCommandEventHandler(this.Fpspreadvoice_Updatecommand);
             return @__ctrl;
         }
-
-        /// <summary>
-        /// Popup body for the section filter: a Select All box above the section list. Its ID is
-        /// the one PopupControlExtender4 points to.
-        /// </summary>
-        private System.Web.UI.WebControls.Panel __BuildControlpsection()
-        {
-            System.Web.UI.WebControls.Panel @__ctrl;
-
-            @__ctrl = new System.Web.UI.WebControls.Panel();
-            this.psection = @__ctrl;
-            @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "psection";
-            @__ctrl.BackColor = System.Drawing.Color.White;
-            @__ctrl.BorderColor = System.Drawing.Color.Black;
-            @__ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.Solid;
-            @__ctrl.BorderWidth = new System.Web.UI.WebControls.Unit(1D, System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.Height = new System.Web.UI.WebControls.Unit(125D, System.Web.UI.WebControls.UnitType.Pixel);
-            // A list taller than 125 pixels scrolls inside the popup instead of stretching it.
-            @__ctrl.ScrollBars = System.Web.UI.WebControls.ScrollBars.Auto;
-            @__ctrl.CssClass = "multxtpanel";
-            ((IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-family: \'Book Antiqua\'");
-
-            IParserAccessor @__parser;
-            @__parser = ((IParserAccessor)(@__ctrl));
-
-            // The whitespace literals keep the rendered spacing between the elements. They also
-            // take slots in Controls, so removing one shifts the index of every later child.
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                    "));
-
-            System.Web.UI.WebControls.CheckBox @__ctrl1;
-            @__ctrl1 = this.__BuildControlchksection();
-            @__parser.AddParsedSubObject(@__ctrl1);
-
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                    "));
-
-            System.Web.UI.WebControls.CheckBoxList @__ctrl2;
-            @__ctrl2 = this.__BuildControlchklstsection();
-            @__parser.AddParsedSubObject(@__ctrl2);
-
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                "));
-            return @__ctrl;
-        }
-
-        private AjaxControlToolkit.PopupControlExtender __BuildControlPopupControlExtender4()
-        {
-            AjaxControlToolkit.PopupControlExtender @__ctrl;
-
-            @__ctrl = new AjaxControlToolkit.PopupControlExtender();
-            this.PopupControlExtender4 = @__ctrl;
-            @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "PopupControlExtender4";
-            // These two strings must match the IDs set in __BuildControltxtsection and
-            // __BuildControlpsection. Renaming either ID without changing these values leaves the
-            // extender without a target or popup. The extender is added to the same template after
-            // both of those controls.
-            @__ctrl.TargetControlID = "txtsection";
-            @__ctrl.PopupControlID = "psection";
-            @__ctrl.Position = AjaxControlToolkit.PopupControlPopupPosition.Bottom;
-            return @__ctrl;
-        }
-
-        /// <summary>
-        /// Fills UpdatePanel6's template container with the section text box, its popup panel and
-        /// the extender that links them. The extender comes last, after both controls whose IDs it
-        /// names.
-        /// </summary>
-        private void __BuildControl__control5(System.Web.UI.Control __ctrl)
-        {
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                "));
-
-            System.Web.UI.WebControls.TextBox @__ctrl1;
-            @__ctrl1 = this.__BuildControltxtsection();
-            __parser.AddParsedSubObject(@__ctrl1);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                "));
-
-            System.Web.UI.WebControls.Panel @__ctrl2;
-            @__ctrl2 = this.__BuildControlpsection();
-            __parser.AddParsedSubObject(@__ctrl2);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                "));
-
-            AjaxControlToolkit.PopupControlExtender @__ctrl3;
-            @__ctrl3 = this.__BuildControlPopupControlExtender4();
-            __parser.AddParsedSubObject(@__ctrl3);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
-        }
-
-        /// <summary>
-        /// Wraps the section filter so that its postbacks redraw only this part of the page.
-        /// </summary>
-        private System.Web.UI.UpdatePanel __BuildControlUpdatePanel6()
-        {
-            System.Web.UI.UpdatePanel @__ctrl;
-
-            @__ctrl = new System.Web.UI.UpdatePanel();
-            this.UpdatePanel6 = @__ctrl;
-            // The template delegate runs only when the UpdatePanel instantiates its content. Until
-            // then txtsection, psection, chksection, chklstsection and PopupControlExtender4 stay
-            // unassigned, even after this method has returned.
-            @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(this.__BuildControl__control5);
-            @__ctrl.ID = "UpdatePanel6";
-            return @__ctrl;
-        }
-
-        /// <summary>
-        /// Caption shown in the studentpanel row, in the cell just left of UpdatePanel9.
-        /// </summary>
-        private System.Web.UI.WebControls.Label __BuildControllblregion()
-        {
-            System.Web.UI.WebControls.Label @__ctrl;
-
-            @__ctrl = new System.Web.UI.WebControls.Label();
-            this.lblregion = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "lblregion";
-            @__ctrl.Text = "Religion";
-            @__ctrl.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.Font.Bold = true;
-            ((IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "display: inline-block; color: Black; font-family: Book Antiqua; font-size: medium;\r\n                                            font-weight: bold");
-            @__ctrl.ForeColor = System.Drawing.Color.Black;
-            @__ctrl.Font.Names = new string[] {
-                    "Book Antiqua"};
-            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Parse("Medium");
-            return @__ctrl;
-        }
-
-        private System.Web.UI.WebControls.TextBox __BuildControltxtregion()
-        {
-            System.Web.UI.WebControls.TextBox @__ctrl;
-
-            @__ctrl = new System.Web.UI.WebControls.TextBox();
-            this.txtregion = @__ctrl;
-            @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "txtregion";
-            @__ctrl.Height = new System.Web.UI.WebControls.Unit(20D, System.Web.UI.WebControls.UnitType.Pixel);
-            // Read-only, so the posted value is ignored and only text set on the server survives
-            // the postback through view state.
-            @__ctrl.ReadOnly = true;
-            @__ctrl.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.CssClass = "Dropdown_Txt_Box";
-            ((IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-size: medium; font-weight: bold; height: 20px;\r\n                                                    width: 100px; font-family: \'Book Antiqua\';");
-            @__ctrl.Font.Bold = true;
-            @__ctrl.Font.Names = new string[] {
-                    "Book Antiqua"};
-            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Parse("Medium");
-            @__ctrl.Text = "---Select---";
-            return @__ctrl;
-        }
-
-        private System.Web.UI.WebControls.CheckBox __BuildControlchkregion()
-        {
-            System.Web.UI.WebControls.CheckBox @__ctrl;
-
-            @__ctrl = new System.Web.UI.WebControls.CheckBox();
-            this.chkregion = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "chkregion";
-            @__ctrl.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.Font.Bold = true;
-            @__ctrl.Font.Names = new string[] {
-                    "Book Antiqua"};
-            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Parse("Medium");
-            @__ctrl.Text = "Select All";
-            // Posts back on every toggle. Being inside UpdatePanel9's template, the postback
-            // refreshes only that panel.
-            @__ctrl.AutoPostBack = true;
-            @__ctrl.CheckedChanged += new System.EventHandler(this.chkregion_CheckedChanged);
-            return @__ctrl;
-        }
-
-        private System.Web.UI.WebControls.CheckBoxList __BuildControlchklsregion()
-        {
-            System.Web.UI.WebControls.CheckBoxList @__ctrl;
-
-            @__ctrl = new System.Web.UI.WebControls.CheckBoxList();
-            this.chklsregion = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "chklsregion";
-            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Parse("Medium");
-            // Each change to the religion list posts back and raises SelectedIndexChanged.
-            @__ctrl.AutoPostBack = true;
-            ((IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-family: \'Book Antiqua\'");
-            @__ctrl.Font.Bold = true;
-            @__ctrl.Font.Names = new string[] {
-                    "Book Antiqua"};
-            @__ctrl.SelectedIndexChanged += new System.EventHandler(this.chklsregion_SelectedIndexChanged);
-            return @__ctrl;
-        }
-
-        /// <summary>
-        /// Popup body for the religion filter: a Select All box above the list. Its ID is the one
-        /// PopupControlExtender8 points to.
-        /// </summary>
-        private System.Web.UI.WebControls.Panel __BuildControlPregion()
-        {
-            System.Web.UI.WebControls.Panel @__ctrl;
-
-            @__ctrl = new System.Web.UI.WebControls.Panel();
-            this.Pregion = @__ctrl;
-            @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "Pregion";
-            @__ctrl.BackColor = System.Drawing.Color.White;
-            @__ctrl.BorderColor = System.Drawing.Color.Black;
-            @__ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.Solid;
-            @__ctrl.BorderWidth = new System.Web.UI.WebControls.Unit(1D, System.Web.UI.WebControls.UnitType.Pixel);
-            // The religion list scrolls once it is taller than 300 pixels.
-            @__ctrl.Height = new System.Web.UI.WebControls.Unit(300D, System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.ScrollBars = System.Web.UI.WebControls.ScrollBars.Auto;
-            @__ctrl.CssClass = "multxtpanel";
-            ((IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-family: \'Book Antiqua\'");
-
-            IParserAccessor @__parser;
-            @__parser = ((IParserAccessor)(@__ctrl));
-
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                    "));
-
-            System.Web.UI.WebControls.CheckBox @__ctrl1;
-            @__ctrl1 = this.__BuildControlchkregion();
-            @__parser.AddParsedSubObject(@__ctrl1);
-
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                    "));
-
-            System.Web.UI.WebControls.CheckBoxList @__ctrl2;
-            @__ctrl2 = this.__BuildControlchklsregion();
-            @__parser.AddParsedSubObject(@__ctrl2);
-
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                "));
-            return @__ctrl;
-        }
-
-        private AjaxControlToolkit.PopupControlExtender __BuildControlPopupControlExtender8()
-        {
-            AjaxControlToolkit.PopupControlExtender @__ctrl;
-
-            @__ctrl = new AjaxControlToolkit.PopupControlExtender();
-            this.PopupControlExtender8 = @__ctrl;
-            @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "PopupControlExtender8";
-            // Must equal the ID given in __BuildControltxtregion. PopupControlID must equal the ID
-            // set in __BuildControlPregion, or the popup has nothing to attach to.
-            @__ctrl.TargetControlID = "txtregion";
-            @__ctrl.PopupControlID = "Pregion";
-            @__ctrl.Position = AjaxControlToolkit.PopupControlPopupPosition.Bottom;
-            return @__ctrl;
-        }
-
-        /// <summary>
-        /// Fills UpdatePanel9's template container with the religion text box, its popup panel and
-        /// the extender that links them.
-        /// </summary>
-        private void __BuildControl__control6(System.Web.UI.Control __ctrl)
-        {
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                "));
-
-            System.Web.UI.WebControls.TextBox @__ctrl1;
-            @__ctrl1 = this.__BuildControltxtregion();
-            __parser.AddParsedSubObject(@__ctrl1);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                "));
-
-            System.Web.UI.WebControls.Panel @__ctrl2;
-            @__ctrl2 = this.__BuildControlPregion();
-            __parser.AddParsedSubObject(@__ctrl2);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                "));
-
-            AjaxControlToolkit.PopupControlExtender @__ctrl3;
-            @__ctrl3 = this.__BuildControlPopupControlExtender8();
-            __parser.AddParsedSubObject(@__ctrl3);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
-        }
-
-        /// <summary>
-        /// Wraps the religion filter so that its postbacks redraw only this part of the page.
-        /// </summary>
-        private System.Web.UI.UpdatePanel __BuildControlUpdatePanel9()
-        {
-            System.Web.UI.UpdatePanel @__ctrl;
-
-            @__ctrl = new System.Web.UI.UpdatePanel();
-            this.UpdatePanel9 = @__ctrl;
-            // txtregion, Pregion, chkregion, chklsregion and PopupControlExtender8 are assigned
-            // only when this template is instantiated, not when this method runs.
-            @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(this.__BuildControl__control6);
-            @__ctrl.ID = "UpdatePanel9";
-            return @__ctrl;
-        }
-
-        private System.Web.UI.WebControls.Button __BuildControlbtngo()
-        {
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button __BuildControlbtndelete() {
             System.Web.UI.WebControls.Button @__ctrl;
-
             @__ctrl = new System.Web.UI.WebControls.Button();
-            this.btngo = @__ctrl;
+            this.btndelete = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "btngo";
-            @__ctrl.Text = "Go";
-            @__ctrl.Font.Bold = true;
-            @__ctrl.Font.Names = new string[] {
-                    "Book Antiqua"};
-            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Parse("Medium");
-            ((IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-family: Book Antiqua;\r\n                                            font-size: medium; font-weight: bold; width: 36px;");
-            @__ctrl.Click += new System.EventHandler(this.btngo_Click);
+            @__ctrl.ID = "btndelete";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-family: Book Antiqua; font-size: medium;\r\n                        font-we" +
+                    "ight: bold;");
+            @__ctrl.Text = "Delete";
+            // Delete posts back to btndelete_Click. It renders only while panelvoice and Div5 are
+            // both visible.
+            @__ctrl.Click += new System.EventHandler(this.btndelete_Click);
             return @__ctrl;
         }
-
-        /// <summary>
-        /// Holds the student filter row. It also holds the Go button, which is the only control in
-        /// the row that posts back only when clicked.
-        /// </summary>
-        private System.Web.UI.WebControls.Panel __BuildControlstudentpanel()
-        {
-            System.Web.UI.WebControls.Panel @__ctrl;
-
-            @__ctrl = new System.Web.UI.WebControls.Panel();
-            this.studentpanel = @__ctrl;
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button __BuildControlButton1() {
+            System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Button();
+            this.Button1 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "studentpanel";
-            @__ctrl.Width = new System.Web.UI.WebControls.Unit(942D, System.Web.UI.WebControls.UnitType.Pixel);
-
-            IParserAccessor @__parser;
-            @__parser = ((IParserAccessor)(@__ctrl));
-
-            // These literals carry the table markup: each one closes the previous cell and opens
-            // the next. The opening table tag here and the closing tags in the last literal must
-            // stay balanced whenever a control in the row is added, moved or removed.
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            <table>\r\n                                <tr>\r\n                                    <td>\r\n                                        "));
-
-            // The order of the Add calls fixes the left-to-right order on the page: batch, degree,
-            // branch, section, religion, then Go.
-            System.Web.UI.WebControls.Label @__ctrl1;
-            @__ctrl1 = this.__BuildControllblbatch();
-            @__parser.AddParsedSubObject(@__ctrl1);
-
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <td>\r\n                                        "));
-
-            System.Web.UI.UpdatePanel @__ctrl2;
-            @__ctrl2 = this.__BuildControlUpdatePanel3();
-            @__parser.AddParsedSubObject(@__ctrl2);
-
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <td>\r\n                                        "));
-
-            System.Web.UI.WebControls.Label @__ctrl3;
-            @__ctrl3 = this.__BuildControllbldeg();
-            @__parser.AddParsedSubObject(@__ctrl3);
-
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <td>\r\n                                        "));
-
-            System.Web.UI.UpdatePanel @__ctrl4;
-            @__ctrl4 = this.__BuildControlUpdatePanel4();
-            @__parser.AddParsedSubObject(@__ctrl4);
-
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <td>\r\n                                        "));
-
-            System.Web.UI.WebControls.Label @__ctrl5;
-            @__ctrl5 = this.__BuildControllblbranch();
-            @__parser.AddParsedSubObject(@__ctrl5);
-
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <td>\r\n                                        "));
-
-            System.Web.UI.UpdatePanel @__ctrl6;
-            @__ctrl6 = this.__BuildControlUpdatePanel5();
-            @__parser.AddParsedSubObject(@__ctrl6);
-
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <td>\r\n                                        "));
-
-            System.Web.UI.WebControls.Label @__ctrl7;
-            @__ctrl7 = this.__BuildControllblsection();
-            @__parser.AddParsedSubObject(@__ctrl7);
-
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <td>\r\n                                        "));
-
-            System.Web.UI.UpdatePanel @__ctrl8;
-            @__ctrl8 = this.__BuildControlUpdatePanel6();
-            @__parser.AddParsedSubObject(@__ctrl8);
-
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <td>\r\n                                        "));
-
-            System.Web.UI.WebControls.Label @__ctrl9;
-            @__ctrl9 = this.__BuildControllblregion();
-            @__parser.AddParsedSubObject(@__ctrl9);
-
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <td>\r\n                                        "));
-
-            System.Web.UI.UpdatePanel @__ctrl10;
-            @__ctrl10 = this.__BuildControlUpdatePanel9();
-            @__parser.AddParsedSubObject(@__ctrl10);
-
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <td>\r\n                                        "));
-
-            System.Web.UI.WebControls.Button @__ctrl11;
-            @__ctrl11 = this.__BuildControlbtngo();
-            @__parser.AddParsedSubObject(@__ctrl11);
-
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                </tr>\r\n                            </table>\r\n                        "));
+            @__ctrl.ID = "Button1";
+            // The text is empty and no Click handler is attached here, so a postback from this
+            // button raises no server click event from this wiring.
+            @__ctrl.Text = "";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "opacity: 0;");
             return @__ctrl;
         }
-
-        /// <summary>
-        /// Caption for the department filter held in UpdatePanel2.
-        /// </summary>
-        private System.Web.UI.WebControls.Label __BuildControllbldept()
-        {
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllblerrorvoice() {
             System.Web.UI.WebControls.Label @__ctrl;
-
             @__ctrl = new System.Web.UI.WebControls.Label();
-            this.lbldept = @__ctrl;
+            this.lblerrorvoice = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "lbldept";
-            @__ctrl.Text = "Department";
-            ((IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "");
-            @__ctrl.Width = new System.Web.UI.WebControls.Unit(90D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.ID = "lblerrorvoice";
+            @__ctrl.Text = "";
             @__ctrl.Font.Bold = true;
-            @__ctrl.ForeColor = System.Drawing.Color.Black;
-            @__ctrl.Font.Names = new string[] {
-                    "Book Antiqua"};
-            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Parse("Medium");
+            @__ctrl.ForeColor = System.Drawing.Color.Red;
+            @__ctrl.Visible = false;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("font-family", "Book Antiqua");
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("font-weight", " bold");
             return @__ctrl;
         }
-
-        private System.Web.UI.WebControls.TextBox __BuildControlTextBox1()
-        {
-            System.Web.UI.WebControls.TextBox @__ctrl;
-
-            @__ctrl = new System.Web.UI.WebControls.TextBox();
-            this.TextBox1 = @__ctrl;
-            @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "TextBox1";
-            @__ctrl.Font.Bold = true;
-            @__ctrl.CssClass = "Dropdown_Txt_Box";
-            // Read-only, so the department summary shown here can only change from server code.
-            @__ctrl.ReadOnly = true;
-            @__ctrl.Font.Names = new string[] {
-                    "Book Antiqua"};
-            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Parse("Medium");
-            @__ctrl.Text = "--Select--";
-            ((IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "height: 20px; width: 180px; margin-right: 15px;");
-            @__ctrl.Text = "---Select---";
-            return @__ctrl;
-        }
-
-        private System.Web.UI.WebControls.CheckBox __BuildControlCheckBox1()
-        {
-            System.Web.UI.WebControls.CheckBox @__ctrl;
-
-            @__ctrl = new System.Web.UI.WebControls.CheckBox();
-            this.CheckBox1 = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "CheckBox1";
-            @__ctrl.Text = "SelectAll";
-            // Posts back on every toggle and refreshes UpdatePanel2, which holds this box, the
-            // list and TextBox1.
-            @__ctrl.AutoPostBack = true;
-            @__ctrl.Font.Bold = true;
-            @__ctrl.ForeColor = System.Drawing.Color.Black;
-            @__ctrl.Font.Names = new string[] {
-                    "Book Antiqua"};
-            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Parse("Medium");
-            // Only the starting state. On a postback the submitted state replaces it, and
-            // CheckedChanged fires only if that state differs from the one kept in view state.
-            @__ctrl.Checked = true;
-            @__ctrl.CheckedChanged += new System.EventHandler(this.CheckBox1_CheckedChanged);
-            return @__ctrl;
-        }
-
-        private System.Web.UI.WebControls.CheckBoxList __BuildControlCheckBoxList1()
-        {
-            System.Web.UI.WebControls.CheckBoxList @__ctrl;
-
-            @__ctrl = new System.Web.UI.WebControls.CheckBoxList();
-            this.CheckBoxList1 = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "CheckBoxList1";
-            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Parse("Small");
-            // Each change to the department list posts back and raises SelectedIndexChanged.
-            @__ctrl.AutoPostBack = true;
-            @__ctrl.Font.Bold = true;
-            @__ctrl.ForeColor = System.Drawing.Color.Black;
-            @__ctrl.Font.Names = new string[] {
-                    "Book Antiqua"};
-            @__ctrl.Width = new System.Web.UI.WebControls.Unit(350D, System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.Height = new System.Web.UI.WebControls.Unit(37D, System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.SelectedIndexChanged += new System.EventHandler(this.CheckBoxList1_SelectedIndexChanged);
-            return @__ctrl;
-        }
-
-        /// <summary>
-        /// Popup body for the department filter: a Select All box above CheckBoxList1. Its ID is
-        /// the one PopupControlExtender5 points to.
-        /// </summary>
-        private System.Web.UI.WebControls.Panel __BuildControlPanel1()
-        {
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Panel __BuildControlpanelvoice() {
             System.Web.UI.WebControls.Panel @__ctrl;
-
             @__ctrl = new System.Web.UI.WebControls.Panel();
-            this.Panel1 = @__ctrl;
-            @__ctrl.TemplateControl = this;
+            this.panelvoice = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "Panel1";
-            @__ctrl.CssClass = "multxtpanel";
-            @__ctrl.Height = new System.Web.UI.WebControls.Unit(400D, System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.Width = new System.Web.UI.WebControls.Unit(208D, System.Web.UI.WebControls.UnitType.Pixel);
-
-            IParserAccessor @__parser;
-            @__parser = ((IParserAccessor)(@__ctrl));
-
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                    "));
-
-            System.Web.UI.WebControls.CheckBox @__ctrl1;
-            @__ctrl1 = this.__BuildControlCheckBox1();
-            @__parser.AddParsedSubObject(@__ctrl1);
-
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                    "));
-
-            System.Web.UI.WebControls.CheckBoxList @__ctrl2;
-            @__ctrl2 = this.__BuildControlCheckBoxList1();
-            @__parser.AddParsedSubObject(@__ctrl2);
-
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                "));
+            @__ctrl.ID = "panelvoice";
+            // The whole upload area is hidden at first. Its children are still created and keep
+            // their state, but none of them render until the panel is made visible.
+            @__ctrl.Visible = false;
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            // Literal whitespace and the nbsp and br runs between the children are output as
+            // written. They set the spacing between the upload, grid and delete controls.
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    "));
+            System.Web.UI.WebControls.Label __ctrl1 = this.__BuildControlLabel8();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    <br />\r\n                    <br />\r\n  " +
+                        "                  "));
+            System.Web.UI.WebControls.Label __ctrl2 = this.__BuildControllbluploadvoice();
+            __parser.AddParsedSubObject(__ctrl2);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    &nbsp;&nbsp;&nbsp;&nbsp;&nbsp;\r\n          " +
+                        "          "));
+            System.Web.UI.WebControls.FileUpload __ctrl3 = this.__BuildControlFileUpload1();
+            __parser.AddParsedSubObject(__ctrl3);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    "));
+            System.Web.UI.WebControls.Button __ctrl4 = this.__BuildControlbtnupload();
+            __parser.AddParsedSubObject(__ctrl4);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    &nbsp;&nbsp;&nbsp;&nbsp;&nbsp;\r\n          " +
+                        "          "));
+            System.Web.UI.WebControls.LinkButton __ctrl5 = this.__BuildControllnk_upload();
+            __parser.AddParsedSubObject(__ctrl5);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    <br />\r\n                    <br />\r\n  " +
+                        "                  "));
+            // The grid is added after the upload link and before the delete button. This order is
+            // the order the controls render inside the panel.
+            FarPoint.Web.Spread.FpSpread __ctrl6 = this.__BuildControlFpspreadvoice();
+            __parser.AddParsedSubObject(__ctrl6);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    <br />\r\n                    \r\n   " +
+                        "                 &nbsp;&nbsp;\r\n                    "));
+            System.Web.UI.WebControls.Button __ctrl7 = this.__BuildControlbtndelete();
+            __parser.AddParsedSubObject(__ctrl7);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    "));
+            System.Web.UI.WebControls.Button __ctrl8 = this.__BuildControlButton1();
+            __parser.AddParsedSubObject(__ctrl8);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    <br />\r\n                    "));
+            // The error label comes last, under the buttons. It is hidden and empty until page
+            // code sets both its text and its visibility.
+            System.Web.UI.WebControls.Label __ctrl9 = this.__BuildControllblerrorvoice();
+            __parser.AddParsedSubObject(__ctrl9);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
             return @__ctrl;
         }
-
-        private AjaxControlToolkit.PopupControlExtender __BuildControlPopupControlExtender5()
-        {
-            AjaxControlToolkit.PopupControlExtender @__ctrl;
-
-            @__ctrl = new AjaxControlToolkit.PopupControlExtender();
-            this.PopupControlExtender5 = @__ctrl;
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlDiv5() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.Div5 = @__ctrl;
+            // TemplateControl ties the control to this page, so relative paths and resources
+            // resolve against the page.
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "PopupControlExtender5";
-            // Pairs TextBox1 with Panel1. Both IDs are set in their own builders, so any rename
-            // has to be made in both places and here.
-            @__ctrl.TargetControlID = "TextBox1";
-            @__ctrl.PopupControlID = "Panel1";
-            @__ctrl.Position = AjaxControlToolkit.PopupControlPopupPosition.Bottom;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "maindivstyle");
+            @__ctrl.ID = "Div5";
+            // The outer div is hidden as well, so the upload panel shows only when both this div
+            // and panelvoice are visible.
+            @__ctrl.Visible = false;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "text-align: center;\r\n            font-family: MS Sans Serif; font-size: Small; fo" +
+                    "nt-weight: bold");
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            <center>\r\n                "));
+            System.Web.UI.WebControls.Panel __ctrl1 = this.__BuildControlpanelvoice();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            </center>\r\n        "));
             return @__ctrl;
         }
-
-        /// <summary>
-        /// Fills UpdatePanel2's template container with the department text box, its popup panel
-        /// and the extender that links them.
-        /// </summary>
-        private void __BuildControl__control7(System.Web.UI.Control __ctrl)
-        {
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button __BuildControlbtnsend() {
+            System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Button();
+            this.btnsend = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "btnsend";
+            @__ctrl.Text = "Send";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-family: Book Antiqua;\r\n                font-size: medium; font-weigh" +
+                    "t: bold;");
+            // Send posts back to btnsend_Click. This button sits outside the hidden panels, so it
+            // renders even when the upload area does not.
+            @__ctrl.Click += new System.EventHandler(this.btnsend_Click);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ImageButton __BuildControlimgcolumn() {
+            System.Web.UI.WebControls.ImageButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ImageButton();
+            this.imgcolumn = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "imgcolumn";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(40, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(40, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.ImageUrl = "~/images/close.png";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "height: 30px; width: 30px; position: absolute; margin-top: 90px; margi" +
+                    "n-left: 456px;");
+            @__ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.imgcolumn_Click);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlDiv1() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.Div1 = @__ctrl;
+            @__ctrl.ID = "Div1";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "table");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "background-color: White; height: 520px;\r\n                            width: 9" +
+                    "50px; border: 5px solid #0CA6CA; border-top: 25px solid #0CA6CA; margin-top: 1" +
+                    "0px;\r\n                            border-radius: 10px;");
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            <br />\r\n                            <" +
+                        "span style=\"font-size: larger; color: Green; font-weight: bold;\">Student Deta" +
+                        "ils</span>\r\n                            <div>\r\n                            </div>\r\n " +
+                        "                       "));
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlpopstuds() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.popstuds = @__ctrl;
+            @__ctrl.ID = "popstuds";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "height: 100%; z-index: 1000; width: 100%;");
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    \r\n                    "));
+            // The close image is added before the centred details div, so its absolute position is
+            // worked out from the popup container.
+            System.Web.UI.WebControls.ImageButton __ctrl1 = this.__BuildControlimgcolumn();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    \r\n                    <center>\r\n" +
+                        "                        "));
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl2 = this.__BuildControlDiv1();
+            __parser.AddParsedSubObject(__ctrl2);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </center>\r\n                "));
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Panel __BuildControlpopstud() {
+            System.Web.UI.WebControls.Panel @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Panel();
+            this.popstud = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "popstud";
+            // The student details popup starts hidden and renders only after page code sets
+            // Visible to true.
+            @__ctrl.Visible = false;
+            @__ctrl.BorderColor = System.Drawing.Color.Black;
+            @__ctrl.BorderWidth = new System.Web.UI.WebControls.Unit(1, System.Web.UI.WebControls.UnitType.Pixel);
+            // This colour is the same value as the #0CA6CA borders on the popup and the alert box.
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "height: 300px; width: 930px;");
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl1 = this.__BuildControlpopstuds();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllbl_alert() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lbl_alert = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lbl_alert";
+            @__ctrl.Text = "";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "color: Red;");
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button __BuildControlbtn_alertclose() {
+            System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Button();
+            this.btn_alertclose = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "btn_alertclose";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-family: Book Antiqua; font-size: medium;\r\n                        font-we" +
+                    "ight: bold;");
+            @__ctrl.Text = "Ok";
+            // OK posts back to btn_alertclose_Click, which is where the alert is dismissed on the
+            // server.
+            @__ctrl.Click += new System.EventHandler(this.btn_alertclose_Click);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlpnl2() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.pnl2 = @__ctrl;
+            @__ctrl.ID = "pnl2";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "table");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "background-color: White; height: 120px;\r\n                                    " +
+                    "            width: 238px; border: 5px solid #0CA6CA; border-top: 25px solid #0" +
+                    "CA6CA; margin-top: 200px;\r\n                                                borde" +
+                    "r-radius: 10px;");
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            // Offset 4236 and length 363 select the markup before the alert label. This block ends
+            // at 4236 + 363 = 4599, which is where the next block starts, so the three blocks
+            // cover one unbroken span of the resource.
+            __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(4236, 363, true));
+            System.Web.UI.WebControls.Label __ctrl1 = this.__BuildControllbl_alert();
+            __parser.AddParsedSubObject(__ctrl1);
+            // Offset 4599 and length 402 select the markup between the alert label and the OK
+            // button. The block ends at 5001, where the block after the button begins.
+            __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(4599, 402, true));
+            System.Web.UI.WebControls.Button __ctrl2 = this.__BuildControlbtn_alertclose();
+            __parser.AddParsedSubObject(__ctrl2);
+            // Offset 5001 and length 521 select the closing markup of the alert box. If the
+            // resource text changes, every offset and length here and in the content template must
+            // shift with it.
+            __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(5001, 521, true));
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlimgAlert() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.imgAlert = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ID = "imgAlert";
+            // The alert overlay stays hidden until page code makes it visible. When shown, it is
+            // absolutely positioned from the top left and covers the full width with a
+            // semi-transparent layer.
+            @__ctrl.Visible = false;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "height: 100em; z-index: 1000;\r\n                                        "
+                    + "width: 100%; background-color: rgba(54, 25, 25, .2); position: absolute; top:" +
+                    " 0;\r\n                                        left: 0px;");
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        <center>\r\n            " +
+                        "                                "));
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl1 = this.__BuildControlpnl2();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </center>\r\n        " +
+                        "                            "));
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControlContent2(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                "));
-
-            System.Web.UI.WebControls.TextBox @__ctrl1;
-            @__ctrl1 = this.__BuildControlTextBox1();
-            __parser.AddParsedSubObject(@__ctrl1);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                "));
-
-            System.Web.UI.WebControls.Panel @__ctrl2;
-            @__ctrl2 = this.__BuildControlPanel1();
-            __parser.AddParsedSubObject(@__ctrl2);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                "));
-
-            AjaxControlToolkit.PopupControlExtender @__ctrl3;
-            @__ctrl3 = this.__BuildControlPopupControlExtender5();
-            __parser.AddParsedSubObject(@__ctrl3);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+            // This block takes 306 characters from offset 5522. It follows straight after the
+            // alert panel's last block, which ends at 5001 + 521 = 5522.
+            __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(5522, 306, true));
+            // The script manager is the first control in the content, ahead of the update panel
+            // and the toolkit controls that need it.
+            System.Web.UI.ScriptManager __ctrl1 = this.__BuildControlScriptManager1();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    <br />\r\n    <center>\r\n        <span class=\"fontstyleh" +
+                        "eader\" style=\"color: Green;\">Message Center</span><br />\r\n    </center>\r\n    <" +
+                        "center>\r\n        "));
+            System.Web.UI.WebControls.Panel __ctrl2 = this.__BuildControlid11();
+            __parser.AddParsedSubObject(__ctrl2);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl3 = this.__BuildControlPanel2();
+            __parser.AddParsedSubObject(__ctrl3);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        <br />\r\n        <br />\r\n        "));
+            System.Web.UI.WebControls.Label __ctrl4 = this.__BuildControllblerrsri();
+            __parser.AddParsedSubObject(__ctrl4);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        <br />\r\n        <br />\r\n        <br />\r\n        "));
+            System.Web.UI.WebControls.Label __ctrl5 = this.__BuildControlerrmsg();
+            __parser.AddParsedSubObject(__ctrl5);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+            System.Web.UI.WebControls.Label __ctrl6 = this.__BuildControlnorecordlbl();
+            __parser.AddParsedSubObject(__ctrl6);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+            System.Web.UI.WebControls.Label __ctrl7 = this.__BuildControllblsendmail();
+            __parser.AddParsedSubObject(__ctrl7);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+            // Only the region inside UpdatePanel8 can refresh without a full postback. Controls
+            // added after it, such as Div5, the send button and the popups, are outside that
+            // region.
+            System.Web.UI.UpdatePanel __ctrl8 = this.__BuildControlUpdatePanel8();
+            __parser.AddParsedSubObject(__ctrl8);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        <br />\r\n        <br />\r\n        "));
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl9 = this.__BuildControlDiv5();
+            __parser.AddParsedSubObject(__ctrl9);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        <br />\r\n        <br />\r\n        <center>\r\n     " +
+                        "       "));
+            System.Web.UI.WebControls.Button __ctrl10 = this.__BuildControlbtnsend();
+            __parser.AddParsedSubObject(__ctrl10);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        </center>\r\n        <center>\r\n       " +
+                        "     "));
+            System.Web.UI.WebControls.Panel __ctrl11 = this.__BuildControlpopstud();
+            __parser.AddParsedSubObject(__ctrl11);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        </center>\r\n    </center>\r\n    \r\n    <center>\r" +
+                        "\n                                    "));
+            // The alert overlay is added last, so it comes after all the other content in the page
+            // markup.
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl12 = this.__BuildControlimgAlert();
+            __parser.AddParsedSubObject(__ctrl12);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                </center>\r\n"));
         }
-
-        /// <summary>
-        /// Wraps the department filter so that its postbacks redraw only this part of the page.
-        /// </summary>
-        private System.Web.UI.UpdatePanel __BuildControlUpdatePanel2()
-        {
-            System.Web.UI.UpdatePanel @__ctrl;
-
-            @__ctrl = new System.Web.UI.UpdatePanel();
-            this.UpdatePanel2 = @__ctrl;
-            // TextBox1, Panel1, CheckBox1, CheckBoxList1 and PopupControlExtender5 are assigned
-            // only when this template is instantiated.
-            @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(this.__BuildControl__control7);
-            @__ctrl.ID = "UpdatePanel2";
-            return @__ctrl;
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControlTree(smsmod_messagesenderreport_aspx __ctrl) {
+            __ctrl.Title = "";
+            // All content on this page goes into the placeholders of this master page. The
+            // literals added below this point only hold whitespace.
+            __ctrl.MasterPageFile = "~/smsmod/SMSSubSiteMaster.master";
+            // Event validation is off for this page, so postbacks are not checked against the
+            // values registered at render time.
+            __ctrl.EnableEventValidation = false;
+            // Scroll position is restored after each postback. The delete, send and grid postbacks
+            // return the user to the same place.
+            __ctrl.MaintainScrollPositionOnPostBack = true;
+            // Culture is set before any content template is added, so controls created later
+            // format text under the request culture.
+            this.InitializeCulture();
+            // The names "head" and "MainContent" must match content placeholder IDs in the master
+            // page, or the content is not placed.
+            this.AddContentTemplate("head", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControlContent1)));
+            this.AddContentTemplate("MainContent", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControlContent2)));
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
         }
-
-        /// <summary>
-        /// No Font or ForeColor properties are set here. This label's look comes only from the
-        /// Style string.
-        /// </summary>
-        private System.Web.UI.WebControls.Label __BuildControlLabel4()
-        {
-            System.Web.UI.WebControls.Label @__ctrl;
-
-            @__ctrl = new System.Web.UI.WebControls.Label();
-            this.Label4 = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "Label4";
-            @__ctrl.Text = "Staff Type";
-            ((IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-family: Book Antiqua;\r\n                                            font-size: medium; font-weight: bold;");
-            return @__ctrl;
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            // The string resource pointer has to be set before the control tree is built, because
+            // every CreateResourceBasedLiteralControl call reads its text from this resource by
+            // offset and length.
+            this.SetStringResourcePointer(smsmod_messagesenderreport_aspx.@__stringResource, 0);
+            // The tree is built only after the base initialisation and the resource pointer are in
+            // place, so the content templates can register against a page that is ready for them.
+            this.__BuildControlTree(this);
+            // File dependencies are registered so that a change to the markup or the master page
+            // causes the page to be rebuilt.
+            this.AddWrappedFileDependencies(smsmod_messagesenderreport_aspx.@__fileDependencies);
+            // Input validation is switched on after the tree exists. Request values are then
+            // checked when the page code first reads them, not here.
+            this.Request.ValidateInput();
         }
-
-        private System.Web.UI.WebControls.TextBox __BuildControltxtstafftype()
-        {
-            System.Web.UI.WebControls.TextBox @__ctrl;
-
-            @__ctrl = new System.Web.UI.WebControls.TextBox();
-            this.txtstafftype = @__ctrl;
-            @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "txtstafftype";
-            @__ctrl.CssClass = "Dropdown_Txt_Box";
-            @__ctrl.Height = new System.Web.UI.WebControls.Unit(20D, System.Web.UI.WebControls.UnitType.Pixel);
-            // Read-only, so the staff type summary shown here can only change from server code.
-            @__ctrl.ReadOnly = true;
-            @__ctrl.Width = new System.Web.UI.WebControls.Unit(180D, System.Web.UI.WebControls.UnitType.Pixel);
-            ((IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "height: 20px; width: 100px;");
-            @__ctrl.Font.Bold = true;
-            @__ctrl.Font.Names = new string[] {
-                    "Book Antiqua"};
-            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Parse("Medium");
-            @__ctrl.Text = "---Select---";
-            return @__ctrl;
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override int GetTypeHashCode() {
+            // View state and postback data are matched to the page type by this value. It must be
+            // the same on the request that saved view state and the one that reads it back.
+            return 1799100990;
         }
-
-        private System.Web.UI.WebControls.CheckBox __BuildControlChkboxstafftype()
-        {
-            System.Web.UI.WebControls.CheckBox @__ctrl;
-
-            @__ctrl = new System.Web.UI.WebControls.CheckBox();
-            this.Chkboxstafftype = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "Chkboxstafftype";
-            @__ctrl.Font.Bold = true;
-            @__ctrl.Font.Names = new string[] {
-                    "Book Antiqua"};
-            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Parse("Medium");
-            @__ctrl.Text = "Select All";
-            // Posts back on every toggle, like the other Select All boxes.
-            @__ctrl.AutoPostBack = true;
-            @__ctrl.CheckedChanged += new System.EventHandler(this.Chkboxstafftype_CheckedChanged);
-            return @__ctrl;
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override void ProcessRequest(System.Web.HttpContext context) {
+            base.ProcessRequest(context);
         }
-        #endregion
-
     }
 }
