@@ -560,11 +560,7 @@ public partial class MessageSenderReport : System.Web.UI.Page
         string fromdate;
         string[] splitdate = System.DateTime.Now.ToString("dddd, d MMMM yyyy", CultureInfo.InvariantCulture).Split(',');
         string[] split = splitdate[1].Split(' ');
-        string[] tempDate = System.DateTime.Now.ToString("d/MM/yyyy h:mm:ss tt", CultureInfo.InvariantCulture).Split(' ');
-        string[] Mintemp = tempDate[1].Split(':');
-        string time = tempDate[2];
-        DateTime dt = new DateTime();
-        dt = Convert.ToDateTime(System.DateTime.Now.ToShortDateString());
+        DateTime dt = Convert.ToDateTime(System.DateTime.Now.ToShortDateString());
         // ReturnMonth gives a month name for 1 to 12, and that name replaces the month part of the
         // split date.
         string monthname = ReturnMonth(dt.Month.ToString());
@@ -572,15 +568,10 @@ public partial class MessageSenderReport : System.Web.UI.Page
         {
             split[0] = monthname;
         }
-        string day = Weekofday(System.DateTime.Now.DayOfWeek.ToString());
-        if (day == "" || day == null)
-        {
-            day = System.DateTime.Now.DayOfWeek.ToString();
-        }
         fromdate = split[1] + "/" + split[0] + "/" + split[3];
         // The day/month/year string is then passed through ret_day_v_to_short before it is
         // returned.
-        fromdate = ret_day_v_to_short(fromdate.ToString());
+        fromdate = ret_day_v_to_short(fromdate);
         return fromdate;
     }
     /// <summary>
