@@ -1249,7 +1249,7 @@ public partial class MessageSenderReport : System.Web.UI.Page
         sheet.ColumnHeader.Cells[0, 3].Text = "Mobile";
         sheet.ColumnHeader.Cells[0, 4].Text = "E-Mail";
         sheet.Columns[0].CellType = new FarPoint.Web.Spread.CheckBoxCellType();
-        for (int col = 1; col < 5; col++)
+        for (int col = 1; col < sheet.ColumnCount; col++)
         {
             sheet.Columns[col].Locked = true;
         }
@@ -1257,7 +1257,7 @@ public partial class MessageSenderReport : System.Web.UI.Page
         for (int row = 0; row < ds.Tables[0].Rows.Count; row++)
         {
             sheet.Cells[row, 0].Value = false;
-            for (int col = 1; col < 5; col++)
+            for (int col = 1; col < sheet.ColumnCount; col++)
             {
                 sheet.Cells[row, col].Text = ds.Tables[0].Rows[row][col - 1].ToString();
             }
@@ -1790,7 +1790,7 @@ public partial class MessageSenderReport : System.Web.UI.Page
         sheet.RowCount = 0;
         sheet.ColumnCount = 7;
         string[] captions = { "Roll No", "Name", "Mobile", "E-Mail", "Message", "Status", "Date" };
-        for (int col = 0; col < 7; col++)
+        for (int col = 0; col < captions.Length; col++)
         {
             sheet.ColumnHeader.Cells[0, col].Text = captions[col];
             sheet.Columns[col].Locked = col != 4 && col != 5;
@@ -1798,7 +1798,7 @@ public partial class MessageSenderReport : System.Web.UI.Page
         sheet.RowCount = ds.Tables[0].Rows.Count;
         for (int row = 0; row < ds.Tables[0].Rows.Count; row++)
         {
-            for (int col = 0; col < 7; col++)
+            for (int col = 0; col < sheet.ColumnCount; col++)
             {
                 sheet.Cells[row, col].Text = ds.Tables[0].Rows[row][col + 1].ToString();
             }
@@ -1831,7 +1831,7 @@ public partial class MessageSenderReport : System.Web.UI.Page
         sheet.RowCount = 0;
         sheet.ColumnCount = 4;
         string[] captions = { "Select", "File Name", "Description", "Upload Date" };
-        for (int col = 0; col < 4; col++)
+        for (int col = 0; col < captions.Length; col++)
         {
             sheet.ColumnHeader.Cells[0, col].Text = captions[col];
             sheet.Columns[col].Locked = col != 0 && col != 2;
@@ -1842,7 +1842,7 @@ public partial class MessageSenderReport : System.Web.UI.Page
         {
             sheet.Cells[row, 0].Value = false;
             sheet.Cells[row, 0].Tag = ds.Tables[0].Rows[row]["voice_id"].ToString();
-            for (int col = 1; col < 4; col++)
+            for (int col = 1; col < sheet.ColumnCount; col++)
             {
                 sheet.Cells[row, col].Text = ds.Tables[0].Rows[row][col].ToString();
             }
