@@ -1,4 +1,4 @@
-"""Jobs 3, 4, 6 and 7: the audience list for students, staff, ranks and semesters (groups and details: test_browser)."""
+"""The audience list for students, staff, ranks and semesters (groups and details: test_browser)."""
 
 
 def names(browser):

@@ -1,5 +1,6 @@
-"""Jobs 5, 6, 11, 12 and 13 in headless Chromium at 1400x900, clicking as a user does: the page posts
-back through MS AJAX partial rendering and runs its own script, which the HTTP tests don't see."""
+"""Groups, details, Excel export, voice files and ranks in headless Chromium at 1400x900, clicking as
+a user does: the page posts back through MS AJAX partial rendering and runs its own script, which
+the HTTP tests don't see."""
 import os
 
 import pytest

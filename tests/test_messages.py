@@ -1,4 +1,4 @@
-"""Jobs 8 to 11: templates, sending, history, voice files and delete (Excel export: test_browser)."""
+"""Templates, sending, history, voice files and delete (Excel export: test_browser)."""
 import email
 import glob
 import json

@@ -1,4 +1,4 @@
-"""Jobs 1 and 2: the page opens with the lists from the database; the student filters narrow each other."""
+"""The page opens with the lists from the database; the student filters narrow each other."""
 import os
 import re
 import time
